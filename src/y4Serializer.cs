@@ -1,0 +1,845 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf.Meta;
+using ProtoBuf;
+
+public sealed partial class Y4Serializer : TypeModel
+{
+    /// <summary>
+    /// Maps each type this model handles to an index.
+    /// </summary>
+    private static readonly Dictionary<Type, int> knownTypes;
+    
+    /// <summary>
+    /// Writes ActivityBetaItem as fields 1 to 7 in ascending order, which is the field order
+    /// protobuf recommends for output.
+    /// </summary>
+    static void Write(Y4.ActivityBetaItem obj, ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A derived instance is rejected rather than written as
+        // its base, because this method would drop any fields the subtype adds.
+        if(obj.GetType() != typeof(Y4.ActivityBetaItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityBetaItem), obj.GetType());
+        }
+        int val = obj.id;
+        // Zero is the protobuf default for an int32, so it is left off the wire. A reader that
+        // never sees field 1 keeps id at whatever the target object already holds, which is zero
+        // for a new object. For example, id 0 costs no bytes, while id 5 costs two: the header
+        // byte and one varint byte.
+        if (val != 0)
+        {
+            // Field numbers and wire types here must stay matched to the cases in Read.
+            // Renumbering on one side only would make old data land in the wrong member or fall
+            // into extension data.
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        // Null and empty strings are both skipped. After a round trip an empty pid therefore reads
+        // back as the object's existing value, so null and empty are not told apart.
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.name;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.activityTypeId;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        string val5 = obj.targetType;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.targetValue;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        string val7 = obj.description;
+        if (val7 != null && val7 != "")
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+            ProtoWriter.WriteString(val7, dest);
+        }
+        // Unknown fields captured during Read are written back after the known ones. Removing this
+        // call would silently lose them on a round trip.
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityBetaItem. When obj is null, a new instance is returned. Otherwise the given
+    /// instance is updated in place and returned.
+    /// </summary>
+    static global::Y4.ActivityBetaItem Read(global::Y4.ActivityBetaItem obj, ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns zero at the end of the message or group, which ends the loop.
+        // Field numbers in a valid stream are always positive.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    // The object is created lazily on the first field so that a caller-supplied
+                    // instance is filled in place rather than replaced. NoteObject registers the
+                    // new instance with the reader before any field is stored on it. This same
+                    // guard is repeated in every case because any field number may arrive first.
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    // The wire type is not checked before reading. A field 1 written as anything
+                    // other than a varint is left for ReadInt32 to handle or reject.
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val = source.ReadString();
+                    // A null result leaves the current value untouched, so reading into an
+                    // existing object does not clear a field that already holds text.
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.name = val2;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val3 = source.ReadString();
+                    if (val3 != null)
+                    {
+                        obj.activityTypeId = val3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val4 = source.ReadString();
+                    if (val4 != null)
+                    {
+                        obj.targetType = val4;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val5 = source.ReadString();
+                    if (val5 != null)
+                    {
+                        obj.targetValue = val5;
+                    }
+                    break;
+                }
+                case 7:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    string val6 = source.ReadString();
+                    if (val6 != null)
+                    {
+                        obj.description = val6;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+                    // Fields with numbers this reader does not know are stored on the object as
+                    // extension data instead of being dropped. The Write method appends them
+                    // again, so newer fields survive a read and write through this code.
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        // A message with no fields at all (an empty payload, or one where every field held its
+        // default) still yields a new instance rather than null. The writer skips zero and empty
+        // values, so an all-default record is written as zero bytes and must come back as a fresh
+        // object here.
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes the three known members of ActivityCommonTargetType as fields 1 to 3, skipping a zero
+    /// id and null or empty strings, then any retained unknown fields.
+    /// </summary>
+    static void Write(Y4.ActivityCommonTargetType obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityCommonTargetType))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityCommonTargetType), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.name;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityCommonTargetType fields until the end of the message, filling obj if one is
+    /// given and otherwise creating one on the first field.
+    /// </summary>
+    static global::Y4.ActivityCommonTargetType Read(global::Y4.ActivityCommonTargetType obj, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.name = val2;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        // An empty message still produces an instance, so callers never get null back.
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// In ActivityFightValueItem, activityTypeId is field 3 and name is field 4, the reverse of the
+    /// order in ActivityBetaItem. Each type's numbers must be kept as they are, not copied from
+    /// another type.
+    /// </summary>
+    static void Write(Y4.ActivityFightValueItem obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityFightValueItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityFightValueItem), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.activityTypeId;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.name;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        // indexOrder is carried as a string, so the writer skips only null or empty text. A value
+        // such as "0" is not treated as a default and is still written.
+        string val5 = obj.indexOrder;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.fightValue;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityFightValueItem. Field numbers here follow the Write method above, with
+    /// activityTypeId on 3 and name on 4.
+    /// </summary>
+    static global::Y4.ActivityFightValueItem Read(global::Y4.ActivityFightValueItem obj, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.activityTypeId = val2;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    string val3 = source.ReadString();
+                    if (val3 != null)
+                    {
+                        obj.name = val3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    string val4 = source.ReadString();
+                    if (val4 != null)
+                    {
+                        obj.indexOrder = val4;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    string val5 = source.ReadString();
+                    if (val5 != null)
+                    {
+                        obj.fightValue = val5;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// ActivityGoldRankItem has no name field. Fields 4 to 6 carry indexOrder, rank and
+    /// description, so its numbering differs from the other item types.
+    /// </summary>
+    static void Write(Y4.ActivityGoldRankItem obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityGoldRankItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityGoldRankItem), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.activityTypeId;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.indexOrder;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        string val5 = obj.rank;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.description;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityGoldRankItem. Field 4 is indexOrder here, not name.
+    /// </summary>
+    static global::Y4.ActivityGoldRankItem Read(global::Y4.ActivityGoldRankItem obj, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.activityTypeId = val2;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    string val3 = source.ReadString();
+                    if (val3 != null)
+                    {
+                        obj.indexOrder = val3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    string val4 = source.ReadString();
+                    if (val4 != null)
+                    {
+                        obj.rank = val4;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    string val5 = source.ReadString();
+                    if (val5 != null)
+                    {
+                        obj.description = val5;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes ActivityHeroScoreItem as fields 1 to 6, ending with score. Default values are skipped
+    /// as in the other types.
+    /// </summary>
+    static void Write(Y4.ActivityHeroScoreItem obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityHeroScoreItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityHeroScoreItem), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.activityTypeId;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.name;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        string val5 = obj.indexOrder;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.score;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityHeroScoreItem. A repeated field number overwrites the earlier value, since
+    /// every case simply assigns to the member.
+    /// </summary>
+    static global::Y4.ActivityHeroScoreItem Read(global::Y4.ActivityHeroScoreItem obj, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.activityTypeId = val2;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    string val3 = source.ReadString();
+                    if (val3 != null)
+                    {
+                        obj.name = val3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    string val4 = source.ReadString();
+                    if (val4 != null)
+                    {
+                        obj.indexOrder = val4;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    string val5 = source.ReadString();
+                    if (val5 != null)
+                    {
+                        obj.score = val5;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// ActivityHeroStarItem has seven fields. heroStar and needNum are strings on the wire, so any
+    /// numeric meaning must be parsed by the code that uses them.
+    /// </summary>
+    static void Write(Y4.ActivityHeroStarItem obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityHeroStarItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityHeroStarItem), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.activityTypeId;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.name;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        string val5 = obj.indexOrder;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.heroStar;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        string val7 = obj.needNum;
+        if (val7 != null && val7 != "")
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+            ProtoWriter.WriteString(val7, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ActivityHeroStarItem. Fields 6 and 7 map to heroStar and needNum.
+    /// </summary>
+    static global::Y4.ActivityHeroStarItem Read(global::Y4.ActivityHeroStarItem obj, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    obj.id = source.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.pid = val;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val2 = source.ReadString();
+                    if (val2 != null)
+                    {
+                        obj.activityTypeId = val2;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val3 = source.ReadString();
+                    if (val3 != null)
+                    {
+                        obj.name = val3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val4 = source.ReadString();
+                    if (val4 != null)
+                    {
+                        obj.indexOrder = val4;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val5 = source.ReadString();
+                    if (val5 != null)
+                    {
+                        obj.heroStar = val5;
+                    }
+                    break;
+                }
+                case 7:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    string val6 = source.ReadString();
+                    if (val6 != null)
+                    {
+                        obj.needNum = val6;
+                    }
+                    break;
+                }
+                default:
+                {
+                    if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+                    source.AppendExtensionData(obj);
+                    break;
+                }
+            }
+        }
+        if (obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes ActivityLevelItem as fields 1 to 6, ending with playerLevel stored as a string.
+    /// Default values are skipped before the unknown fields are appended.
+    /// </summary>
+    static void Write(Y4.ActivityLevelItem obj, ProtoWriter dest)
+    {
+        if(obj.GetType() != typeof(Y4.ActivityLevelItem))
+        {
+            ThrowUnexpectedSubtype(typeof(Y4.ActivityLevelItem), obj.GetType());
+        }
+        int val = obj.id;
+        if (val != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteInt32(val, dest);
+        }
+        string val2 = obj.pid;
+        if (val2 != null && val2 != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.activityTypeId;
+        if (val3 != null && val3 != "")
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(val3, dest);
+        }
+        string val4 = obj.name;
+        if (val4 != null && val4 != "")
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(val4, dest);
+        }
+        string val5 = obj.indexOrder;
+        if (val5 != null && val5 != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(val5, dest);
+        }
+        string val6 = obj.playerLevel;
+        if (val6 != null && val6 != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+            ProtoWriter.WriteString(val6, dest);
+        }
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}
