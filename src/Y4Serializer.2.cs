@@ -87,7 +87,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             // The header byte is (field << 3) | wire type. For field 1 as a varint, that is (1 <<
             // 3) | 0 = 0x08. For example, id 300 is then written as 08 AC 02. A negative int32 is
             // sign-extended and takes 10 bytes after the header.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_id, dest);
         }
         field_pid = obj.pid;
@@ -224,7 +224,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         field_id = obj.id;
         if (field_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_id, dest);
         }
         field_pid = obj.pid;
@@ -326,7 +326,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         field_id = obj.id;
         if (field_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_id, dest);
         }
         field_pid = obj.pid;
@@ -426,7 +426,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         field_id = obj.id;
         if (field_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_id, dest);
         }
         field_pid = obj.pid;
@@ -533,7 +533,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         field_id = obj.id;
         if (field_id != default(int))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(field_id, dest);
         }
         field_pid = obj.pid;

@@ -137,7 +137,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             // negative id is encoded as a full 10-byte varint.
             if (tmp != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -304,7 +304,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             // A zero id is omitted, in the same way as in the other writers.
             if (tmp != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -628,7 +628,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             // An id of 0 is not written.
             if (tmp != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -830,7 +830,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             // An id of 0 is skipped on the wire.
             if (tmp != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }

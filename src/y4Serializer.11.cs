@@ -204,7 +204,7 @@ public sealed partial class Y4Serializer: TypeModel
         int local = instance.id;
         if ((local != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(local, dest);
         }
         string local2 = instance.pid;
@@ -383,7 +383,7 @@ public sealed partial class Y4Serializer: TypeModel
         // An id of 0 is left out of the output, the same rule as for the other records.
         if ((local != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(local, dest);
         }
         string local2 = instance.pid;
@@ -516,7 +516,7 @@ public sealed partial class Y4Serializer: TypeModel
         // A zero id is treated as unset and not written.
         if ((local != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(local, dest);
         }
         string local2 = instance.pid;
@@ -757,7 +757,7 @@ public sealed partial class Y4Serializer: TypeModel
         // Zero ids produce no bytes for field 1.
         if ((local != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(local, dest);
         }
         string local2 = instance.pid;
@@ -931,7 +931,7 @@ public sealed partial class Y4Serializer: TypeModel
         // An id of 0 is omitted from the output.
         if ((local != 0))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(local, dest);
         }
         string local2 = instance.pid;

@@ -21,7 +21,7 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // never set; in both cases the record keeps its default or existing value.
         if (id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         else
@@ -1286,7 +1286,7 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // A zero id is left out of the message, just as in the team record.
         if (id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         else

@@ -1,3 +1,5 @@
+using VELDERIX = Y4;
+
 public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>

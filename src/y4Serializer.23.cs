@@ -196,7 +196,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 	/// numbers must name the same types here, in Deserialize and in knownTypes. The cast throws
 	/// InvalidCastException when value is not the type the key names.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
+	protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest) {
 		switch(key) {
 			case 0: Write((global::Y4.ActivityBetaItem)value, dest); break;
 			case 1: Write((global::Y4.ActivityCommonTargetType)value, dest); break;
@@ -312,7 +312,7 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 	/// Value is the existing object to merge into, or null to have the reader create one. A null
 	/// passes through the cast, and each Read then builds a new instance.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
 		switch(key) {
 			case 0: return Read((global::Y4.ActivityBetaItem)value, source);
 			case 1: return Read((global::Y4.ActivityCommonTargetType)value, source);

@@ -8,7 +8,113 @@ public sealed partial class Y4Serializer : TypeModel
     /// <summary>
     /// Maps each type this model handles to an index.
     /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes;
+    private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>
+    {
+        { typeof(Y4.ActivityBetaItem), 0 },
+        { typeof(Y4.ActivityCommonTargetType), 1 },
+        { typeof(Y4.ActivityFightValueItem), 2 },
+        { typeof(Y4.ActivityGoldRankItem), 3 },
+        { typeof(Y4.ActivityHeroScoreItem), 4 },
+        { typeof(Y4.ActivityHeroStarItem), 5 },
+        { typeof(Y4.ActivityLevelItem), 6 },
+        { typeof(Y4.ActivityLogin), 7 },
+        { typeof(Y4.ActivityPVPRankItem), 8 },
+        { typeof(Y4.ActivityRechargeItem), 9 },
+        { typeof(Y4.ActivityReward), 10 },
+        { typeof(Y4.ActivityTotalItem), 11 },
+        { typeof(Y4.ActivityType), 12 },
+        { typeof(Y4.ChapterStarFinish), 13 },
+        { typeof(Y4.ChatMessage), 14 },
+        { typeof(Y4.Condition), 15 },
+        { typeof(Y4.ConditionProp), 16 },
+        { typeof(Y4.ConditionRush), 17 },
+        { typeof(Y4.CoolingTime), 18 },
+        { typeof(Y4.DictSpecialCp), 19 },
+        { typeof(Y4.InstAbyss), 20 },
+        { typeof(Y4.InstAbyssShop), 21 },
+        { typeof(Y4.InstActivity), 22 },
+        { typeof(Y4.InstBloodPVP), 23 },
+        { typeof(Y4.InstBloodPVPAttr), 24 },
+        { typeof(Y4.InstBloodPVPEquip), 25 },
+        { typeof(Y4.InstBloodPVPSkill), 26 },
+        { typeof(Y4.InstEquipMagic), 27 },
+        { typeof(Y4.InstFaction), 28 },
+        { typeof(Y4.InstFactionBoss), 29 },
+        { typeof(Y4.InstFactionBossHurt), 30 },
+        { typeof(Y4.InstFactionLiLian), 31 },
+        { typeof(Y4.InstFactionLiLianLog), 32 },
+        { typeof(Y4.InstFactionLog), 33 },
+        { typeof(Y4.InstFactionMember), 34 },
+        { typeof(Y4.InstFactionRequest), 35 },
+        { typeof(Y4.InstFactionShield), 36 },
+        { typeof(Y4.InstFactionShieldTask), 37 },
+        { typeof(Y4.InstFriend), 38 },
+        { typeof(Y4.InstFriendAchievement), 39 },
+        { typeof(Y4.InstFriendLog), 40 },
+        { typeof(Y4.InstFriendProp), 41 },
+        { typeof(Y4.InstGoldHand), 42 },
+        { typeof(Y4.InstHero), 43 },
+        { typeof(Y4.InstHeroAwaken), 44 },
+        { typeof(Y4.InstHeroAwakenTask), 45 },
+        { typeof(Y4.InstHeroEquip), 46 },
+        { typeof(Y4.InstHeroFightPosition), 47 },
+        { typeof(Y4.InstHeroRobot), 48 },
+        { typeof(Y4.InstHeroSkill), 49 },
+        { typeof(Y4.InstKaer), 50 },
+        { typeof(Y4.InstKaerElement), 51 },
+        { typeof(Y4.InstKaerEquip), 52 },
+        { typeof(Y4.InstLadder), 53 },
+        { typeof(Y4.InstLadderRecord), 54 },
+        { typeof(Y4.InstLevelGift), 55 },
+        { typeof(Y4.InstLoginReward), 56 },
+        { typeof(Y4.InstMagicBook), 57 },
+        { typeof(Y4.InstMail), 58 },
+        { typeof(Y4.InstMailReward), 59 },
+        { typeof(Y4.InstMonster), 60 },
+        { typeof(Y4.InstMonthCard), 61 },
+        { typeof(Y4.InstNotice), 62 },
+        { typeof(Y4.InstOldYears), 63 },
+        { typeof(Y4.InstPlayerChapterProp), 64 },
+        { typeof(Y4.InstPlayerCheckPointStar), 65 },
+        { typeof(Y4.InstPlayerEveryDoActive), 66 },
+        { typeof(Y4.InstPlayerFactionProp), 67 },
+        { typeof(Y4.InstPlayerFlag), 68 },
+        { typeof(Y4.InstPlayerGoal), 69 },
+        { typeof(Y4.InstPlayerJewel), 70 },
+        { typeof(Y4.InstPlayerJewelValue), 71 },
+        { typeof(Y4.InstPlayerMail), 72 },
+        { typeof(Y4.InstPlayerPVPRank), 73 },
+        { typeof(Y4.InstPlayerPVPShop), 74 },
+        { typeof(Y4.InstPlayerShop), 75 },
+        { typeof(Y4.InstPlayerTask), 76 },
+        { typeof(Y4.InstPlayerTeam), 77 },
+        { typeof(Y4.InstPlayerTeamProp), 78 },
+        { typeof(Y4.InstPlayerThing), 79 },
+        { typeof(Y4.InstPlayerVIP), 80 },
+        { typeof(Y4.InstPVPFightReport), 81 },
+        { typeof(Y4.InstPVPTeam), 82 },
+        { typeof(Y4.InstSevenDayLogin), 83 },
+        { typeof(Y4.InstShopRefTimes), 84 },
+        { typeof(Y4.InstSpaceVoidHero), 85 },
+        { typeof(Y4.InstSpaceVoidPVE), 86 },
+        { typeof(Y4.InstSpaceVoidPVP), 87 },
+        { typeof(Y4.InstSpaceVoidPVPReport), 88 },
+        { typeof(Y4.InstUser), 89 },
+        { typeof(Y4.InstYellowPoint), 90 },
+        { typeof(Y4.InstZhuanShu), 91 },
+        { typeof(Y4.Param), 92 },
+        { typeof(Y4.PlayerPVPHeroInfo), 93 },
+        { typeof(Y4.PropValue), 94 },
+        { typeof(Y4.ReponseBody), 95 },
+        { typeof(Y4.RequestBody), 96 },
+        { typeof(Y4.RequestBodyChat), 97 },
+        { typeof(Y4.RequestBodyPlatForm), 98 },
+        { typeof(Y4.ResponseBodyChat), 99 },
+        { typeof(Y4.RetuenThings), 100 },
+        { typeof(Y4.ServerLoginModel), 101 },
+        { typeof(Y4.ServerLoginModelGroup), 102 },
+        { typeof(Y4.SingleParam), 103 },
+    };
     
     /// <summary>
     /// Writes ActivityBetaItem as fields 1 to 7 in ascending order, which is the field order
@@ -32,7 +138,7 @@ public sealed partial class Y4Serializer : TypeModel
             // Field numbers and wire types here must stay matched to the cases in Read.
             // Renumbering on one side only would make old data land in the wrong member or fall
             // into extension data.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -197,7 +303,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -279,7 +385,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -409,7 +515,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -536,7 +642,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -664,7 +770,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;
@@ -807,7 +913,7 @@ public sealed partial class Y4Serializer : TypeModel
         int val = obj.id;
         if (val != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
         }
         string val2 = obj.pid;

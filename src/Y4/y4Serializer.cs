@@ -1,5 +1,3 @@
-namespace Y4
-{
 	public sealed partial class Y4Serializer:ProtoBuf.Meta.TypeModel
 	{
 				/// <summary>
@@ -931,4 +929,3 @@ namespace Y4
 					ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 				}
 	}
-}

@@ -1,0 +1,12 @@
+namespace Y4
+{
+    public class ActivityHeroScoreItem : ProtoBuf.Extensible
+    {
+        public int id { get; set; }
+        public string pid { get; set; }
+        public string activityTypeId { get; set; }
+        public string name { get; set; }
+        public string indexOrder { get; set; }
+        public string score { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Y4
+{
+    public class InstZhuanShu : ProtoBuf.Extensible
+    {
+        public int id { get; set; }
+        public string pid { get; set; }
+        public string userId { get; set; }
+        public string heroId { get; set; }
+        public string nowLevel { get; set; }
+    }
+}
