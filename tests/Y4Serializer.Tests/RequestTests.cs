@@ -1,17 +1,8 @@
-using System.IO;
 using Xunit;
+using static Wire;
 
 public class RequestTests
 {
-    static byte[] Write(object value)
-    {
-        var stream = new MemoryStream();
-        new Y4Serializer().Serialize(stream, value);
-        return stream.ToArray();
-    }
-
-    static T Read<T>(byte[] bytes) => (T)new Y4Serializer().Deserialize(new MemoryStream(bytes), null, typeof(T));
-
     [Fact]
     public void RequestBodyRoundTripsWithItsParams()
     {
@@ -32,5 +23,15 @@ public class RequestTests
     public void ParamIsWrittenAsFieldOneLengthDelimited()
     {
         Assert.Equal(new byte[] { 0x0A, 0x01, (byte)'a' }, Write(new Y4.Param { param = "a" }));
+    }
+
+    [Fact]
+    public void PlatformLoginRoundTrips()
+    {
+        var login = new Y4.RequestBodyPlatForm { platformUserId = "p7", serverId = "3", sign = "abc", mac = "m", userId = "42", commandType = "login" };
+
+        var read = Read<Y4.RequestBodyPlatForm>(Write(login));
+
+        Assert.Equivalent(login, read, strict: true);
     }
 }
