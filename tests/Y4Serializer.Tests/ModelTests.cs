@@ -48,11 +48,8 @@ public class ModelTests
     {
         var model = new Y4Serializer();
         object value = Filled(type);
-        var stream = new MemoryStream();
-        model.Serialize(stream, value);
-        stream.Position = 0;
 
-        Assert.Equivalent(value, model.Deserialize(stream, null, type), strict: true);
+        Assert.Equivalent(value, model.Deserialize(new MemoryStream(Write(value)), null, type), strict: true);
         object clone = model.DeepClone(value);
         Assert.NotSame(value, clone);
         Assert.Equivalent(value, clone, strict: true);
