@@ -27,33 +27,31 @@ public sealed partial class Y4Serializer: TypeModel
                     {
                         // The object is created lazily inside every case so that a caller-supplied
                         // instance is filled in place and only a missing one is allocated.
-                        InstHeroRobot local = new InstHeroRobot();
+                        instance = new InstHeroRobot();
                         // NoteObject registers the new object with the reader before its fields
                         // are read, so reference tracking sees the same instance the method
                         // returns.
-                        ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 1 is the only integer in this record; every other field is read as a
                     // string.
-                    int local2 = source.ReadInt32();
-                    instance.id = local2;
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     continue;
                 }
                 case 2:
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local3 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local4 = source.ReadString();
+                    string pid = source.ReadString();
                     // A null string never overwrites the current value, so a field already set on
                     // a reused instance keeps its value.
-                    if ((local4 != null))
+                    if ((pid != null))
                     {
-                        instance.pid = local4;
+                        instance.pid = pid;
                     }
                     continue;
                 }
@@ -61,14 +59,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local5 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local6 = source.ReadString();
-                    if ((local6 != null))
+                    string userId = source.ReadString();
+                    if ((userId != null))
                     {
-                        instance.userId = local6;
+                        instance.userId = userId;
                     }
                     continue;
                 }
@@ -76,14 +73,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local7 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local8 = source.ReadString();
-                    if ((local8 != null))
+                    string heroId = source.ReadString();
+                    if ((heroId != null))
                     {
-                        instance.heroId = local8;
+                        instance.heroId = heroId;
                     }
                     continue;
                 }
@@ -91,14 +87,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local9 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local9, source);
-                        instance = local9;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local10 = source.ReadString();
-                    if ((local10 != null))
+                    string rpId = source.ReadString();
+                    if ((rpId != null))
                     {
-                        instance.rpId = local10;
+                        instance.rpId = rpId;
                     }
                     continue;
                 }
@@ -106,14 +101,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local11 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local11, source);
-                        instance = local11;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local12 = source.ReadString();
-                    if ((local12 != null))
+                    string star = source.ReadString();
+                    if ((star != null))
                     {
-                        instance.star = local12;
+                        instance.star = star;
                     }
                     continue;
                 }
@@ -121,14 +115,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local13 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local13, source);
-                        instance = local13;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local14 = source.ReadString();
-                    if ((local14 != null))
+                    string level = source.ReadString();
+                    if ((level != null))
                     {
-                        instance.level = local14;
+                        instance.level = level;
                     }
                     continue;
                 }
@@ -136,14 +129,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local15 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local15, source);
-                        instance = local15;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local16 = source.ReadString();
-                    if ((local16 != null))
+                    string position = source.ReadString();
+                    if ((position != null))
                     {
-                        instance.position = local16;
+                        instance.position = position;
                     }
                     continue;
                 }
@@ -151,14 +143,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroRobot local17 = new InstHeroRobot();
-                        ProtoReader.NoteObject(local17, source);
-                        instance = local17;
+                        instance = new InstHeroRobot();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local18 = source.ReadString();
-                    if ((local18 != null))
+                    string isRobot = source.ReadString();
+                    if ((isRobot != null))
                     {
-                        instance.isRobot = local18;
+                        instance.isRobot = isRobot;
                     }
                     continue;
                 }
@@ -167,9 +158,8 @@ public sealed partial class Y4Serializer: TypeModel
             // continue.
             if ((instance == null))
             {
-                InstHeroRobot local19 = new InstHeroRobot();
-                ProtoReader.NoteObject(local19, source);
-                instance = local19;
+                instance = new InstHeroRobot();
+                ProtoReader.NoteObject(instance, source);
             }
             // Unknown fields are stored on the instance through IExtensible, so they survive a
             // read and write round trip; this requires every record type here to implement
@@ -180,9 +170,8 @@ public sealed partial class Y4Serializer: TypeModel
         // would return null.
         if ((instance == null))
         {
-            InstHeroRobot local20 = new InstHeroRobot();
-            ProtoReader.NoteObject(local20, source);
-            instance = local20;
+            instance = new InstHeroRobot();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -201,48 +190,48 @@ public sealed partial class Y4Serializer: TypeModel
         }
         // Zero is the default, so an id of 0 is not written at all; reading it back gives 0 again
         // because the field is absent.
-        int local = instance.id;
-        if ((local != 0))
+        int id = instance.id;
+        if ((id != 0))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(local, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string local2 = instance.pid;
+        string pid = instance.pid;
         // Both null and empty strings are skipped, so an empty value written out reads back as
         // whatever the target object already holds, not necessarily as an empty string.
-        if (((local2 != null) 
-                    && (local2 != "")))
+        if (((pid != null) 
+                    && (pid != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(local2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string local3 = instance.userId;
-        if (((local3 != null) 
-                    && (local3 != "")))
+        string userId = instance.userId;
+        if (((userId != null) 
+                    && (userId != "")))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(local3, dest);
+            ProtoWriter.WriteString(userId, dest);
         }
-        string local4 = instance.heroId;
-        if (((local4 != null) 
-                    && (local4 != "")))
+        string heroId = instance.heroId;
+        if (((heroId != null) 
+                    && (heroId != "")))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(local4, dest);
+            ProtoWriter.WriteString(heroId, dest);
         }
-        string local5 = instance.skillId;
-        if (((local5 != null) 
-                    && (local5 != "")))
+        string skillId = instance.skillId;
+        if (((skillId != null) 
+                    && (skillId != "")))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(local5, dest);
+            ProtoWriter.WriteString(skillId, dest);
         }
-        string local6 = instance.level;
-        if (((local6 != null) 
-                    && (local6 != "")))
+        string level = instance.level;
+        if (((level != null) 
+                    && (level != "")))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(local6, dest);
+            ProtoWriter.WriteString(level, dest);
         }
         // Extension data goes last, after all known fields, so fields a newer schema added are
         // passed through unchanged.
@@ -264,28 +253,26 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local = new InstHeroSkill();
-                        ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    int local2 = source.ReadInt32();
-                    instance.id = local2;
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     continue;
                 }
                 case 2:
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local3 = new InstHeroSkill();
-                        ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local4 = source.ReadString();
+                    string pid = source.ReadString();
                     // Keeps the existing value when the reader yields null, matching the rule in
                     // the other Read methods.
-                    if ((local4 != null))
+                    if ((pid != null))
                     {
-                        instance.pid = local4;
+                        instance.pid = pid;
                     }
                     continue;
                 }
@@ -293,14 +280,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local5 = new InstHeroSkill();
-                        ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local6 = source.ReadString();
-                    if ((local6 != null))
+                    string userId = source.ReadString();
+                    if ((userId != null))
                     {
-                        instance.userId = local6;
+                        instance.userId = userId;
                     }
                     continue;
                 }
@@ -308,14 +294,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local7 = new InstHeroSkill();
-                        ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local8 = source.ReadString();
-                    if ((local8 != null))
+                    string heroId = source.ReadString();
+                    if ((heroId != null))
                     {
-                        instance.heroId = local8;
+                        instance.heroId = heroId;
                     }
                     continue;
                 }
@@ -323,14 +308,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local9 = new InstHeroSkill();
-                        ProtoReader.NoteObject(local9, source);
-                        instance = local9;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local10 = source.ReadString();
-                    if ((local10 != null))
+                    string skillId = source.ReadString();
+                    if ((skillId != null))
                     {
-                        instance.skillId = local10;
+                        instance.skillId = skillId;
                     }
                     continue;
                 }
@@ -338,23 +322,21 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstHeroSkill local11 = new InstHeroSkill();
-                        ProtoReader.NoteObject(local11, source);
-                        instance = local11;
+                        instance = new InstHeroSkill();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local12 = source.ReadString();
-                    if ((local12 != null))
+                    string level = source.ReadString();
+                    if ((level != null))
                     {
-                        instance.level = local12;
+                        instance.level = level;
                     }
                     continue;
                 }
             }
             if ((instance == null))
             {
-                InstHeroSkill local13 = new InstHeroSkill();
-                ProtoReader.NoteObject(local13, source);
-                instance = local13;
+                instance = new InstHeroSkill();
+                ProtoReader.NoteObject(instance, source);
             }
             // Any field number above 6 or otherwise unrecognised lands here and is preserved as
             // extension data.
@@ -363,9 +345,8 @@ public sealed partial class Y4Serializer: TypeModel
         // Guarantees a non-null result even when the stream holds no fields.
         if ((instance == null))
         {
-            InstHeroSkill local14 = new InstHeroSkill();
-            ProtoReader.NoteObject(local14, source);
-            instance = local14;
+            instance = new InstHeroSkill();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -379,35 +360,35 @@ public sealed partial class Y4Serializer: TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(InstKaer), (instance).GetType());
         }
-        int local = instance.id;
+        int id = instance.id;
         // An id of 0 is left out of the output, the same rule as for the other records.
-        if ((local != 0))
+        if ((id != 0))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(local, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string local2 = instance.pid;
+        string pid = instance.pid;
         // Null and empty strings are both omitted; writing "" and writing nothing give identical
         // bytes.
-        if (((local2 != null) 
-                    && (local2 != "")))
+        if (((pid != null) 
+                    && (pid != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(local2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string local3 = instance.userId;
-        if (((local3 != null) 
-                    && (local3 != "")))
+        string userId = instance.userId;
+        if (((userId != null) 
+                    && (userId != "")))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(local3, dest);
+            ProtoWriter.WriteString(userId, dest);
         }
-        string local4 = instance.nowLevel;
-        if (((local4 != null) 
-                    && (local4 != "")))
+        string nowLevel = instance.nowLevel;
+        if (((nowLevel != null) 
+                    && (nowLevel != "")))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(local4, dest);
+            ProtoWriter.WriteString(nowLevel, dest);
         }
         // Appends unknown fields kept from an earlier read, after the known ones.
         ProtoWriter.AppendExtensionData(((IExtensible)(instance)), dest);
@@ -428,26 +409,24 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaer local = new InstKaer();
-                        ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        instance = new InstKaer();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    int local2 = source.ReadInt32();
-                    instance.id = local2;
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     continue;
                 }
                 case 2:
                 {
                     if ((instance == null))
                     {
-                        InstKaer local3 = new InstKaer();
-                        ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        instance = new InstKaer();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local4 = source.ReadString();
-                    if ((local4 != null))
+                    string pid = source.ReadString();
+                    if ((pid != null))
                     {
-                        instance.pid = local4;
+                        instance.pid = pid;
                     }
                     continue;
                 }
@@ -455,14 +434,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaer local5 = new InstKaer();
-                        ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        instance = new InstKaer();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local6 = source.ReadString();
-                    if ((local6 != null))
+                    string userId = source.ReadString();
+                    if ((userId != null))
                     {
-                        instance.userId = local6;
+                        instance.userId = userId;
                     }
                     continue;
                 }
@@ -470,23 +448,21 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaer local7 = new InstKaer();
-                        ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        instance = new InstKaer();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local8 = source.ReadString();
-                    if ((local8 != null))
+                    string nowLevel = source.ReadString();
+                    if ((nowLevel != null))
                     {
-                        instance.nowLevel = local8;
+                        instance.nowLevel = nowLevel;
                     }
                     continue;
                 }
             }
             if ((instance == null))
             {
-                InstKaer local9 = new InstKaer();
-                ProtoReader.NoteObject(local9, source);
-                instance = local9;
+                instance = new InstKaer();
+                ProtoReader.NoteObject(instance, source);
             }
             // Field numbers without a case are stored rather than skipped, so this record
             // round-trips data it does not model.
@@ -495,9 +471,8 @@ public sealed partial class Y4Serializer: TypeModel
         // Returns a new, registered, empty object when the message is empty.
         if ((instance == null))
         {
-            InstKaer local10 = new InstKaer();
-            ProtoReader.NoteObject(local10, source);
-            instance = local10;
+            instance = new InstKaer();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -512,70 +487,70 @@ public sealed partial class Y4Serializer: TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(InstKaerElement), (instance).GetType());
         }
-        int local = instance.id;
+        int id = instance.id;
         // A zero id is treated as unset and not written.
-        if ((local != 0))
+        if ((id != 0))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(local, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string local2 = instance.pid;
-        if (((local2 != null) 
-                    && (local2 != "")))
+        string pid = instance.pid;
+        if (((pid != null) 
+                    && (pid != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(local2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string local3 = instance.userId;
-        if (((local3 != null) 
-                    && (local3 != "")))
+        string userId = instance.userId;
+        if (((userId != null) 
+                    && (userId != "")))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(local3, dest);
+            ProtoWriter.WriteString(userId, dest);
         }
-        string local4 = instance.elementId;
-        if (((local4 != null) 
-                    && (local4 != "")))
+        string elementId = instance.elementId;
+        if (((elementId != null) 
+                    && (elementId != "")))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(local4, dest);
+            ProtoWriter.WriteString(elementId, dest);
         }
-        string local5 = instance.typeId;
-        if (((local5 != null) 
-                    && (local5 != "")))
+        string typeId = instance.typeId;
+        if (((typeId != null) 
+                    && (typeId != "")))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(local5, dest);
+            ProtoWriter.WriteString(typeId, dest);
         }
-        string local6 = instance.level;
-        if (((local6 != null) 
-                    && (local6 != "")))
+        string level = instance.level;
+        if (((level != null) 
+                    && (level != "")))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(local6, dest);
+            ProtoWriter.WriteString(level, dest);
         }
-        string local7 = instance.num;
+        string num = instance.num;
         // The member num is a string here, so the same null-or-empty skip rule applies to it as to
         // the other text fields.
-        if (((local7 != null) 
-                    && (local7 != "")))
+        if (((num != null) 
+                    && (num != "")))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(local7, dest);
+            ProtoWriter.WriteString(num, dest);
         }
-        string local8 = instance.position;
-        if (((local8 != null) 
-                    && (local8 != "")))
+        string position = instance.position;
+        if (((position != null) 
+                    && (position != "")))
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            ProtoWriter.WriteString(local8, dest);
+            ProtoWriter.WriteString(position, dest);
         }
-        string local9 = instance.exp;
-        if (((local9 != null) 
-                    && (local9 != "")))
+        string exp = instance.exp;
+        if (((exp != null) 
+                    && (exp != "")))
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            ProtoWriter.WriteString(local9, dest);
+            ProtoWriter.WriteString(exp, dest);
         }
         // Unknown fields from reading go out last.
         ProtoWriter.AppendExtensionData(((IExtensible)(instance)), dest);
@@ -595,27 +570,25 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local = new InstKaerElement();
-                        ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // ReadInt32 takes the varint that Write produced for field 1.
-                    int local2 = source.ReadInt32();
-                    instance.id = local2;
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     continue;
                 }
                 case 2:
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local3 = new InstKaerElement();
-                        ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local4 = source.ReadString();
-                    if ((local4 != null))
+                    string pid = source.ReadString();
+                    if ((pid != null))
                     {
-                        instance.pid = local4;
+                        instance.pid = pid;
                     }
                     continue;
                 }
@@ -623,14 +596,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local5 = new InstKaerElement();
-                        ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local6 = source.ReadString();
-                    if ((local6 != null))
+                    string userId = source.ReadString();
+                    if ((userId != null))
                     {
-                        instance.userId = local6;
+                        instance.userId = userId;
                     }
                     continue;
                 }
@@ -638,14 +610,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local7 = new InstKaerElement();
-                        ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local8 = source.ReadString();
-                    if ((local8 != null))
+                    string elementId = source.ReadString();
+                    if ((elementId != null))
                     {
-                        instance.elementId = local8;
+                        instance.elementId = elementId;
                     }
                     continue;
                 }
@@ -653,14 +624,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local9 = new InstKaerElement();
-                        ProtoReader.NoteObject(local9, source);
-                        instance = local9;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local10 = source.ReadString();
-                    if ((local10 != null))
+                    string typeId = source.ReadString();
+                    if ((typeId != null))
                     {
-                        instance.typeId = local10;
+                        instance.typeId = typeId;
                     }
                     continue;
                 }
@@ -668,14 +638,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local11 = new InstKaerElement();
-                        ProtoReader.NoteObject(local11, source);
-                        instance = local11;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local12 = source.ReadString();
-                    if ((local12 != null))
+                    string level = source.ReadString();
+                    if ((level != null))
                     {
-                        instance.level = local12;
+                        instance.level = level;
                     }
                     continue;
                 }
@@ -683,14 +652,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local13 = new InstKaerElement();
-                        ProtoReader.NoteObject(local13, source);
-                        instance = local13;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local14 = source.ReadString();
-                    if ((local14 != null))
+                    string numValue = source.ReadString();
+                    if ((numValue != null))
                     {
-                        instance.num = local14;
+                        instance.num = numValue;
                     }
                     continue;
                 }
@@ -698,14 +666,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local15 = new InstKaerElement();
-                        ProtoReader.NoteObject(local15, source);
-                        instance = local15;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local16 = source.ReadString();
-                    if ((local16 != null))
+                    string position = source.ReadString();
+                    if ((position != null))
                     {
-                        instance.position = local16;
+                        instance.position = position;
                     }
                     continue;
                 }
@@ -713,23 +680,21 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerElement local17 = new InstKaerElement();
-                        ProtoReader.NoteObject(local17, source);
-                        instance = local17;
+                        instance = new InstKaerElement();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local18 = source.ReadString();
-                    if ((local18 != null))
+                    string exp = source.ReadString();
+                    if ((exp != null))
                     {
-                        instance.exp = local18;
+                        instance.exp = exp;
                     }
                     continue;
                 }
             }
             if ((instance == null))
             {
-                InstKaerElement local19 = new InstKaerElement();
-                ProtoReader.NoteObject(local19, source);
-                instance = local19;
+                instance = new InstKaerElement();
+                ProtoReader.NoteObject(instance, source);
             }
             // Fields outside 1 to 9 are kept as extension data on the instance.
             source.AppendExtensionData(((IExtensible)(instance)));
@@ -737,9 +702,8 @@ public sealed partial class Y4Serializer: TypeModel
         // An empty message still gives a registered empty object.
         if ((instance == null))
         {
-            InstKaerElement local20 = new InstKaerElement();
-            ProtoReader.NoteObject(local20, source);
-            instance = local20;
+            instance = new InstKaerElement();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -753,48 +717,48 @@ public sealed partial class Y4Serializer: TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(InstKaerEquip), (instance).GetType());
         }
-        int local = instance.id;
+        int id = instance.id;
         // Zero ids produce no bytes for field 1.
-        if ((local != 0))
+        if ((id != 0))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(local, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string local2 = instance.pid;
+        string pid = instance.pid;
         // Null and empty strings are both skipped.
-        if (((local2 != null) 
-                    && (local2 != "")))
+        if (((pid != null) 
+                    && (pid != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(local2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string local3 = instance.userId;
-        if (((local3 != null) 
-                    && (local3 != "")))
+        string userId = instance.userId;
+        if (((userId != null) 
+                    && (userId != "")))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(local3, dest);
+            ProtoWriter.WriteString(userId, dest);
         }
-        string local4 = instance.equipId;
-        if (((local4 != null) 
-                    && (local4 != "")))
+        string equipId = instance.equipId;
+        if (((equipId != null) 
+                    && (equipId != "")))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(local4, dest);
+            ProtoWriter.WriteString(equipId, dest);
         }
-        string local5 = instance.level;
-        if (((local5 != null) 
-                    && (local5 != "")))
+        string level = instance.level;
+        if (((level != null) 
+                    && (level != "")))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(local5, dest);
+            ProtoWriter.WriteString(level, dest);
         }
-        string local6 = instance.rpId;
-        if (((local6 != null) 
-                    && (local6 != "")))
+        string rpId = instance.rpId;
+        if (((rpId != null) 
+                    && (rpId != "")))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(local6, dest);
+            ProtoWriter.WriteString(rpId, dest);
         }
         // Unknown fields captured on read are written back after the known fields.
         ProtoWriter.AppendExtensionData(((IExtensible)(instance)), dest);
@@ -814,26 +778,24 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local = new InstKaerEquip();
-                        ProtoReader.NoteObject(local, source);
-                        instance = local;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    int local2 = source.ReadInt32();
-                    instance.id = local2;
+                    int id = source.ReadInt32();
+                    instance.id = id;
                     continue;
                 }
                 case 2:
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local3 = new InstKaerEquip();
-                        ProtoReader.NoteObject(local3, source);
-                        instance = local3;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local4 = source.ReadString();
-                    if ((local4 != null))
+                    string pid = source.ReadString();
+                    if ((pid != null))
                     {
-                        instance.pid = local4;
+                        instance.pid = pid;
                     }
                     continue;
                 }
@@ -841,14 +803,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local5 = new InstKaerEquip();
-                        ProtoReader.NoteObject(local5, source);
-                        instance = local5;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local6 = source.ReadString();
-                    if ((local6 != null))
+                    string userId = source.ReadString();
+                    if ((userId != null))
                     {
-                        instance.userId = local6;
+                        instance.userId = userId;
                     }
                     continue;
                 }
@@ -856,14 +817,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local7 = new InstKaerEquip();
-                        ProtoReader.NoteObject(local7, source);
-                        instance = local7;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local8 = source.ReadString();
-                    if ((local8 != null))
+                    string equipId = source.ReadString();
+                    if ((equipId != null))
                     {
-                        instance.equipId = local8;
+                        instance.equipId = equipId;
                     }
                     continue;
                 }
@@ -871,14 +831,13 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local9 = new InstKaerEquip();
-                        ProtoReader.NoteObject(local9, source);
-                        instance = local9;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local10 = source.ReadString();
-                    if ((local10 != null))
+                    string level = source.ReadString();
+                    if ((level != null))
                     {
-                        instance.level = local10;
+                        instance.level = level;
                     }
                     continue;
                 }
@@ -886,23 +845,21 @@ public sealed partial class Y4Serializer: TypeModel
                 {
                     if ((instance == null))
                     {
-                        InstKaerEquip local11 = new InstKaerEquip();
-                        ProtoReader.NoteObject(local11, source);
-                        instance = local11;
+                        instance = new InstKaerEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    string local12 = source.ReadString();
-                    if ((local12 != null))
+                    string rpId = source.ReadString();
+                    if ((rpId != null))
                     {
-                        instance.rpId = local12;
+                        instance.rpId = rpId;
                     }
                     continue;
                 }
             }
             if ((instance == null))
             {
-                InstKaerEquip local13 = new InstKaerEquip();
-                ProtoReader.NoteObject(local13, source);
-                instance = local13;
+                instance = new InstKaerEquip();
+                ProtoReader.NoteObject(instance, source);
             }
             // Any other field number is preserved here rather than discarded.
             source.AppendExtensionData(((IExtensible)(instance)));
@@ -910,9 +867,8 @@ public sealed partial class Y4Serializer: TypeModel
         // Ensures the caller never receives null for an empty message.
         if ((instance == null))
         {
-            InstKaerEquip local14 = new InstKaerEquip();
-            ProtoReader.NoteObject(local14, source);
-            instance = local14;
+            instance = new InstKaerEquip();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -927,98 +883,98 @@ public sealed partial class Y4Serializer: TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(InstLadder), (instance).GetType());
         }
-        int local = instance.id;
+        int id = instance.id;
         // An id of 0 is omitted from the output.
-        if ((local != 0))
+        if ((id != 0))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(local, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string local2 = instance.pid;
+        string pid = instance.pid;
         // Null and empty strings are not written, so on read the target keeps its prior value for
         // those fields.
-        if (((local2 != null) 
-                    && (local2 != "")))
+        if (((pid != null) 
+                    && (pid != "")))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(local2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string local3 = instance.userId;
-        if (((local3 != null) 
-                    && (local3 != "")))
+        string userId = instance.userId;
+        if (((userId != null) 
+                    && (userId != "")))
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(local3, dest);
+            ProtoWriter.WriteString(userId, dest);
         }
-        string local4 = instance.ladderTimes;
-        if (((local4 != null) 
-                    && (local4 != "")))
+        string ladderTimes = instance.ladderTimes;
+        if (((ladderTimes != null) 
+                    && (ladderTimes != "")))
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(local4, dest);
+            ProtoWriter.WriteString(ladderTimes, dest);
         }
-        string local5 = instance.inTime;
-        if (((local5 != null) 
-                    && (local5 != "")))
+        string inTime = instance.inTime;
+        if (((inTime != null) 
+                    && (inTime != "")))
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(local5, dest);
+            ProtoWriter.WriteString(inTime, dest);
         }
-        string local6 = instance.doTime;
-        if (((local6 != null) 
-                    && (local6 != "")))
+        string doTime = instance.doTime;
+        if (((doTime != null) 
+                    && (doTime != "")))
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(local6, dest);
+            ProtoWriter.WriteString(doTime, dest);
         }
-        string local7 = instance.score;
-        if (((local7 != null) 
-                    && (local7 != "")))
+        string score = instance.score;
+        if (((score != null) 
+                    && (score != "")))
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(local7, dest);
+            ProtoWriter.WriteString(score, dest);
         }
-        string local8 = instance.maxRankId;
-        if (((local8 != null) 
-                    && (local8 != "")))
+        string maxRankId = instance.maxRankId;
+        if (((maxRankId != null) 
+                    && (maxRankId != "")))
         {
             ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-            ProtoWriter.WriteString(local8, dest);
+            ProtoWriter.WriteString(maxRankId, dest);
         }
-        string local9 = instance.nowRankId;
-        if (((local9 != null) 
-                    && (local9 != "")))
+        string nowRankId = instance.nowRankId;
+        if (((nowRankId != null) 
+                    && (nowRankId != "")))
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-            ProtoWriter.WriteString(local9, dest);
+            ProtoWriter.WriteString(nowRankId, dest);
         }
-        string local10 = instance.allWinTimes;
-        if (((local10 != null) 
-                    && (local10 != "")))
+        string allWinTimes = instance.allWinTimes;
+        if (((allWinTimes != null) 
+                    && (allWinTimes != "")))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-            ProtoWriter.WriteString(local10, dest);
+            ProtoWriter.WriteString(allWinTimes, dest);
         }
-        string local11 = instance.name;
-        if (((local11 != null) 
-                    && (local11 != "")))
+        string name = instance.name;
+        if (((name != null) 
+                    && (name != "")))
         {
             ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-            ProtoWriter.WriteString(local11, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string local12 = instance.level;
-        if (((local12 != null) 
-                    && (local12 != "")))
+        string level = instance.level;
+        if (((level != null) 
+                    && (level != "")))
         {
             ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-            ProtoWriter.WriteString(local12, dest);
+            ProtoWriter.WriteString(level, dest);
         }
-        string local13 = instance.headId;
-        if (((local13 != null) 
-                    && (local13 != "")))
+        string headId = instance.headId;
+        if (((headId != null) 
+                    && (headId != "")))
         {
             ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
-            ProtoWriter.WriteString(local13, dest);
+            ProtoWriter.WriteString(headId, dest);
         }
         // Unknown fields kept from reading are appended after field 13.
         ProtoWriter.AppendExtensionData(((IExtensible)(instance)), dest);
