@@ -115,18 +115,16 @@ public sealed partial class Y4Serializer : TypeModel
 				// that gets filled.
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.id = reader.ReadInt32();
 				continue;
 			case 2:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string pid = reader.ReadString();
@@ -140,9 +138,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string name = reader.ReadString();
@@ -155,9 +152,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string type = reader.ReadString();
@@ -170,9 +166,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 5:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string description = reader.ReadString();
@@ -185,9 +180,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 6:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string timeShowType = reader.ReadString();
@@ -200,9 +194,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 7:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string itemShowType = reader.ReadString();
@@ -215,9 +208,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 8:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string imageId = reader.ReadString();
@@ -230,9 +222,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 9:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string titleName = reader.ReadString();
@@ -245,9 +236,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 10:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string timeStr = reader.ReadString();
@@ -260,9 +250,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 11:
 				if (obj == null)
 				{
-					object obj2 = new ActivityType();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ActivityType)obj2;
+					obj = new ActivityType();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string functionId_Name = reader.ReadString();
@@ -277,18 +266,16 @@ public sealed partial class Y4Serializer : TypeModel
 			// needs an instance to hold it, so one is created first if none exists yet.
 			if (obj == null)
 			{
-				object obj2 = new ActivityType();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = (ActivityType)obj2;
+				obj = new ActivityType();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		// An empty message still yields a new, registered instance, so the result is never null.
 		if (obj == null)
 		{
-			object obj2 = new ActivityType();
-			ProtoReader.NoteObject(obj2, reader);
-			obj = (ActivityType)obj2;
+			obj = new ActivityType();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -390,18 +377,16 @@ public sealed partial class Y4Serializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.id = reader.ReadInt32();
 				continue;
 			case 2:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string totalStarCommon = reader.ReadString();
@@ -415,9 +400,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string finishStarCommon = reader.ReadString();
@@ -430,9 +414,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string totalStarElite = reader.ReadString();
@@ -445,9 +428,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 5:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string finishStarElite = reader.ReadString();
@@ -460,9 +442,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 6:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string starCommonReward = reader.ReadString();
@@ -475,9 +456,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 7:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string starEliteReward = reader.ReadString();
@@ -490,9 +470,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 8:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string totalStarHero = reader.ReadString();
@@ -505,9 +484,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 9:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string finishStarHero = reader.ReadString();
@@ -520,9 +498,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 10:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string starHeroReward = reader.ReadString();
@@ -535,9 +512,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 11:
 				if (obj == null)
 				{
-					object obj2 = new ChapterStarFinish();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChapterStarFinish)obj2;
+					obj = new ChapterStarFinish();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string chapterId = reader.ReadString();
@@ -551,18 +527,16 @@ public sealed partial class Y4Serializer : TypeModel
 			// A field number outside 1 to 11 is kept for round trips rather than failing.
 			if (obj == null)
 			{
-				object obj2 = new ChapterStarFinish();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = (ChapterStarFinish)obj2;
+				obj = new ChapterStarFinish();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		// A message with no fields still returns a fresh instance, never null.
 		if (obj == null)
 		{
-			object obj2 = new ChapterStarFinish();
-			ProtoReader.NoteObject(obj2, reader);
-			obj = (ChapterStarFinish)obj2;
+			obj = new ChapterStarFinish();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -664,18 +638,16 @@ public sealed partial class Y4Serializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.id = reader.ReadInt32();
 				continue;
 			case 2:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string serverKey = reader.ReadString();
@@ -689,9 +661,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string playerName = reader.ReadString();
@@ -704,9 +675,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string chatMsg = reader.ReadString();
@@ -719,9 +689,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 5:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string bangPaiId = reader.ReadString();
@@ -734,9 +703,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 6:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string timeMillion = reader.ReadString();
@@ -749,9 +717,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 7:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string headPhotoId = reader.ReadString();
@@ -764,9 +731,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 8:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string vipId = reader.ReadString();
@@ -779,9 +745,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 9:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string level = reader.ReadString();
@@ -794,9 +759,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 10:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string userId = reader.ReadString();
@@ -809,9 +773,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 11:
 				if (obj == null)
 				{
-					object obj2 = new ChatMessage();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (ChatMessage)obj2;
+					obj = new ChatMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string sendType = reader.ReadString();
@@ -825,17 +788,15 @@ public sealed partial class Y4Serializer : TypeModel
 			// An unrecognised field is stored as extension data on the instance.
 			if (obj == null)
 			{
-				object obj2 = new ChatMessage();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = (ChatMessage)obj2;
+				obj = new ChatMessage();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
-			object obj2 = new ChatMessage();
-			ProtoReader.NoteObject(obj2, reader);
-			obj = (ChatMessage)obj2;
+			obj = new ChatMessage();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -895,18 +856,16 @@ public sealed partial class Y4Serializer : TypeModel
 			case 1:
 				if (obj == null)
 				{
-					object obj2 = new Condition();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Condition)obj2;
+					obj = new Condition();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.id = reader.ReadInt32();
 				continue;
 			case 2:
 				if (obj == null)
 				{
-					object obj2 = new Condition();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Condition)obj2;
+					obj = new Condition();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string conditionTypeId = reader.ReadString();
@@ -920,9 +879,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 3:
 				if (obj == null)
 				{
-					object obj2 = new Condition();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Condition)obj2;
+					obj = new Condition();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string conditionObj = reader.ReadString();
@@ -935,9 +893,8 @@ public sealed partial class Y4Serializer : TypeModel
 			case 4:
 				if (obj == null)
 				{
-					object obj2 = new Condition();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Condition)obj2;
+					obj = new Condition();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				{
 					string conditionValue = reader.ReadString();
@@ -951,18 +908,16 @@ public sealed partial class Y4Serializer : TypeModel
 			// Field numbers above 4 or otherwise unhandled are kept as extension data.
 			if (obj == null)
 			{
-				object obj2 = new Condition();
-				ProtoReader.NoteObject(obj2, reader);
-				obj = (Condition)obj2;
+				obj = new Condition();
+				ProtoReader.NoteObject(obj, reader);
 			}
 			reader.AppendExtensionData(obj);
 		}
 		// A Condition with no fields still comes back as a new instance.
 		if (obj == null)
 		{
-			object obj2 = new Condition();
-			ProtoReader.NoteObject(obj2, reader);
-			obj = (Condition)obj2;
+			obj = new Condition();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}

@@ -40,9 +40,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                             // arrives, and is then registered with the reader
                                             // through NoteObject. Every branch repeats this same
                                             // null check, because any field number can come first.
-                                            object obj2 = new Y4.InstActivity();
-                                            ProtoReader.NoteObject(obj2, source);
-                                            instance = (Y4.InstActivity)obj2;
+                                            instance = new Y4.InstActivity();
+                                            ProtoReader.NoteObject(instance, source);
                                         }
                                         // Unknown fields are kept as raw bytes on the instance,
                                         // not dropped. A later write can then send them on
@@ -54,9 +53,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            object obj7 = new Y4.InstActivity();
-                                            ProtoReader.NoteObject(obj7, source);
-                                            instance = (Y4.InstActivity)obj7;
+                                            instance = new Y4.InstActivity();
+                                            ProtoReader.NoteObject(instance, source);
                                         }
                                         // Field 7 (finishNum) is read as a length-prefixed string.
                                         // The null check below means a null result never clears a
@@ -73,9 +71,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        object obj6 = new Y4.InstActivity();
-                                        ProtoReader.NoteObject(obj6, source);
-                                        instance = (Y4.InstActivity)obj6;
+                                        instance = new Y4.InstActivity();
+                                        ProtoReader.NoteObject(instance, source);
                                     }
                                     // Field 6 is state.
                                     string state = source.ReadString();
@@ -90,9 +87,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    object obj5 = new Y4.InstActivity();
-                                    ProtoReader.NoteObject(obj5, source);
-                                    instance = (Y4.InstActivity)obj5;
+                                    instance = new Y4.InstActivity();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 // Field 5 is activityItemId.
                                 string activityItemId = source.ReadString();
@@ -107,9 +103,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                         {
                             if (instance == null)
                             {
-                                object obj3 = new Y4.InstActivity();
-                                ProtoReader.NoteObject(obj3, source);
-                                instance = (Y4.InstActivity)obj3;
+                                instance = new Y4.InstActivity();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             // Field 4 is activityTypeId.
                             string activityTypeId = source.ReadString();
@@ -124,9 +119,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            object obj4 = new Y4.InstActivity();
-                            ProtoReader.NoteObject(obj4, source);
-                            instance = (Y4.InstActivity)obj4;
+                            instance = new Y4.InstActivity();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Field 3 is userId.
                         string userId = source.ReadString();
@@ -141,9 +135,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        object obj = new Y4.InstActivity();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = (Y4.InstActivity)obj;
+                        instance = new Y4.InstActivity();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is pid. It is read as a string, while field 1 is an integer.
                     string pid = source.ReadString();
@@ -158,9 +151,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    object obj11 = new Y4.InstActivity();
-                    ProtoReader.NoteObject(obj11, source);
-                    instance = (Y4.InstActivity)obj11;
+                    instance = new Y4.InstActivity();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 // Field 1 is a varint read as a 32-bit signed integer. For a new instance, a
                 // message without field 1 leaves id at 0.
@@ -172,9 +164,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // null. Callers can rely on getting an object back.
         if (instance == null)
         {
-            object obj12 = new Y4.InstActivity();
-            ProtoReader.NoteObject(obj12, source);
-            instance = (Y4.InstActivity)obj12;
+            instance = new Y4.InstActivity();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -294,9 +285,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                 // and kept as extension data.
                                                 if (instance == null)
                                                 {
-                                                    object obj2 = new Y4.InstBloodPVP();
-                                                    ProtoReader.NoteObject(obj2, source);
-                                                    instance = (Y4.InstBloodPVP)obj2;
+                                                    instance = new Y4.InstBloodPVP();
+                                                    ProtoReader.NoteObject(instance, source);
                                                 }
                                                 // The raw bytes of the unknown field are attached to
                                                 // the instance, so the Write method above can emit
@@ -307,9 +297,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    object obj9 = new Y4.InstBloodPVP();
-                                                    ProtoReader.NoteObject(obj9, source);
-                                                    instance = (Y4.InstBloodPVP)obj9;
+                                                    instance = new Y4.InstBloodPVP();
+                                                    ProtoReader.NoteObject(instance, source);
                                                 }
                                                 // Field 9 is rewardGradeing.
                                                 string rewardGradeing = source.ReadString();
@@ -324,9 +313,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                object obj8 = new Y4.InstBloodPVP();
-                                                ProtoReader.NoteObject(obj8, source);
-                                                instance = (Y4.InstBloodPVP)obj8;
+                                                instance = new Y4.InstBloodPVP();
+                                                ProtoReader.NoteObject(instance, source);
                                             }
                                             // Field 8 is state.
                                             string state = source.ReadString();
@@ -341,9 +329,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            object obj7 = new Y4.InstBloodPVP();
-                                            ProtoReader.NoteObject(obj7, source);
-                                            instance = (Y4.InstBloodPVP)obj7;
+                                            instance = new Y4.InstBloodPVP();
+                                            ProtoReader.NoteObject(instance, source);
                                         }
                                         // Field 7 is gradeing.
                                         string gradeing = source.ReadString();
@@ -358,9 +345,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        object obj6 = new Y4.InstBloodPVP();
-                                        ProtoReader.NoteObject(obj6, source);
-                                        instance = (Y4.InstBloodPVP)obj6;
+                                        instance = new Y4.InstBloodPVP();
+                                        ProtoReader.NoteObject(instance, source);
                                     }
                                     // Field 6 is beforeGrade.
                                     string beforeGrade = source.ReadString();
@@ -375,9 +361,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    object obj5 = new Y4.InstBloodPVP();
-                                    ProtoReader.NoteObject(obj5, source);
-                                    instance = (Y4.InstBloodPVP)obj5;
+                                    instance = new Y4.InstBloodPVP();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 // Field 5 is fightCount. It is read as a string to match the
                                 // String wire type used by Write.
@@ -393,9 +378,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                         {
                             if (instance == null)
                             {
-                                object obj4 = new Y4.InstBloodPVP();
-                                ProtoReader.NoteObject(obj4, source);
-                                instance = (Y4.InstBloodPVP)obj4;
+                                instance = new Y4.InstBloodPVP();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             // Field 4 is name.
                             string name = source.ReadString();
@@ -410,9 +394,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            object obj3 = new Y4.InstBloodPVP();
-                            ProtoReader.NoteObject(obj3, source);
-                            instance = (Y4.InstBloodPVP)obj3;
+                            instance = new Y4.InstBloodPVP();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Field 3 is userId.
                         string userId = source.ReadString();
@@ -427,9 +410,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        object obj = new Y4.InstBloodPVP();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = (Y4.InstBloodPVP)obj;
+                        instance = new Y4.InstBloodPVP();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is pid.
                     string pid = source.ReadString();
@@ -444,9 +426,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    object obj10 = new Y4.InstBloodPVP();
-                    ProtoReader.NoteObject(obj10, source);
-                    instance = (Y4.InstBloodPVP)obj10;
+                    instance = new Y4.InstBloodPVP();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 // Field 1 is id. A negative value is valid here, because ReadInt32 decodes the
                 // full varint into a signed 32-bit value.
@@ -458,9 +439,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // registered object.
         if (instance == null)
         {
-            object obj11 = new Y4.InstBloodPVP();
-            ProtoReader.NoteObject(obj11, source);
-            instance = (Y4.InstBloodPVP)obj11;
+            instance = new Y4.InstBloodPVP();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -667,9 +647,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                                             // is stored as extension data on the instance.
                                                                                             if (instance == null)
                                                                                             {
-                                                                                                object obj21 = new Y4.InstBloodPVPAttr();
-                                                                                                ProtoReader.NoteObject(obj21, source);
-                                                                                                instance = (Y4.InstBloodPVPAttr)obj21;
+                                                                                                instance = new Y4.InstBloodPVPAttr();
+                                                                                                ProtoReader.NoteObject(instance, source);
                                                                                             }
                                                                                             // The raw bytes of the field are kept, so that
                                                                                             // writing the object back does not lose them.
@@ -679,9 +658,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                                         {
                                                                                             if (instance == null)
                                                                                             {
-                                                                                                object obj20 = new Y4.InstBloodPVPAttr();
-                                                                                                ProtoReader.NoteObject(obj20, source);
-                                                                                                instance = (Y4.InstBloodPVPAttr)obj20;
+                                                                                                instance = new Y4.InstBloodPVPAttr();
+                                                                                                ProtoReader.NoteObject(instance, source);
                                                                                             }
                                                                                             // Field 20 is bloodFull.
                                                                                             string bloodFull = source.ReadString();
@@ -696,9 +674,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                                     {
                                                                                         if (instance == null)
                                                                                         {
-                                                                                            object obj19 = new Y4.InstBloodPVPAttr();
-                                                                                            ProtoReader.NoteObject(obj19, source);
-                                                                                            instance = (Y4.InstBloodPVPAttr)obj19;
+                                                                                            instance = new Y4.InstBloodPVPAttr();
+                                                                                            ProtoReader.NoteObject(instance, source);
                                                                                         }
                                                                                         // Field 19 is teamFight.
                                                                                         string teamFight = source.ReadString();
@@ -713,9 +690,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                                 {
                                                                                     if (instance == null)
                                                                                     {
-                                                                                        object obj18 = new Y4.InstBloodPVPAttr();
-                                                                                        ProtoReader.NoteObject(obj18, source);
-                                                                                        instance = (Y4.InstBloodPVPAttr)obj18;
+                                                                                        instance = new Y4.InstBloodPVPAttr();
+                                                                                        ProtoReader.NoteObject(instance, source);
                                                                                     }
                                                                                     // Field 18 is heroLevel.
                                                                                     string heroLevel = source.ReadString();
@@ -730,9 +706,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                             {
                                                                                 if (instance == null)
                                                                                 {
-                                                                                    object obj17 = new Y4.InstBloodPVPAttr();
-                                                                                    ProtoReader.NoteObject(obj17, source);
-                                                                                    instance = (Y4.InstBloodPVPAttr)obj17;
+                                                                                    instance = new Y4.InstBloodPVPAttr();
+                                                                                    ProtoReader.NoteObject(instance, source);
                                                                                 }
                                                                                 // Field 17 is zhuanShu.
                                                                                 string zhuanShu = source.ReadString();
@@ -747,9 +722,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                         {
                                                                             if (instance == null)
                                                                             {
-                                                                                object obj16 = new Y4.InstBloodPVPAttr();
-                                                                                ProtoReader.NoteObject(obj16, source);
-                                                                                instance = (Y4.InstBloodPVPAttr)obj16;
+                                                                                instance = new Y4.InstBloodPVPAttr();
+                                                                                ProtoReader.NoteObject(instance, source);
                                                                             }
                                                                             // Field 16 is zhiLi.
                                                                             string zhiLi = source.ReadString();
@@ -764,9 +738,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                     {
                                                                         if (instance == null)
                                                                         {
-                                                                            object obj15 = new Y4.InstBloodPVPAttr();
-                                                                            ProtoReader.NoteObject(obj15, source);
-                                                                            instance = (Y4.InstBloodPVPAttr)obj15;
+                                                                            instance = new Y4.InstBloodPVPAttr();
+                                                                            ProtoReader.NoteObject(instance, source);
                                                                         }
                                                                         // Field 15 is mingJie.
                                                                         string mingJie = source.ReadString();
@@ -781,9 +754,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                                 {
                                                                     if (instance == null)
                                                                     {
-                                                                        object obj14 = new Y4.InstBloodPVPAttr();
-                                                                        ProtoReader.NoteObject(obj14, source);
-                                                                        instance = (Y4.InstBloodPVPAttr)obj14;
+                                                                        instance = new Y4.InstBloodPVPAttr();
+                                                                        ProtoReader.NoteObject(instance, source);
                                                                     }
                                                                     // Field 14 is liLiang.
                                                                     string liLiang = source.ReadString();
@@ -798,9 +770,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                             {
                                                                 if (instance == null)
                                                                 {
-                                                                    object obj13 = new Y4.InstBloodPVPAttr();
-                                                                    ProtoReader.NoteObject(obj13, source);
-                                                                    instance = (Y4.InstBloodPVPAttr)obj13;
+                                                                    instance = new Y4.InstBloodPVPAttr();
+                                                                    ProtoReader.NoteObject(instance, source);
                                                                 }
                                                                 // Field 13 is rpId.
                                                                 string rpId = source.ReadString();
@@ -815,9 +786,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                         {
                                                             if (instance == null)
                                                             {
-                                                                object obj12 = new Y4.InstBloodPVPAttr();
-                                                                ProtoReader.NoteObject(obj12, source);
-                                                                instance = (Y4.InstBloodPVPAttr)obj12;
+                                                                instance = new Y4.InstBloodPVPAttr();
+                                                                ProtoReader.NoteObject(instance, source);
                                                             }
                                                             // Field 12 is teamName.
                                                             string teamName = source.ReadString();
@@ -832,9 +802,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                     {
                                                         if (instance == null)
                                                         {
-                                                            object obj11 = new Y4.InstBloodPVPAttr();
-                                                            ProtoReader.NoteObject(obj11, source);
-                                                            instance = (Y4.InstBloodPVPAttr)obj11;
+                                                            instance = new Y4.InstBloodPVPAttr();
+                                                            ProtoReader.NoteObject(instance, source);
                                                         }
                                                         // Field 11 is teamLevel.
                                                         string teamLevel = source.ReadString();
@@ -849,9 +818,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                                 {
                                                     if (instance == null)
                                                     {
-                                                        object obj10 = new Y4.InstBloodPVPAttr();
-                                                        ProtoReader.NoteObject(obj10, source);
-                                                        instance = (Y4.InstBloodPVPAttr)obj10;
+                                                        instance = new Y4.InstBloodPVPAttr();
+                                                        ProtoReader.NoteObject(instance, source);
                                                     }
                                                     // Field 10 is star.
                                                     string star = source.ReadString();
@@ -866,9 +834,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                             {
                                                 if (instance == null)
                                                 {
-                                                    object obj9 = new Y4.InstBloodPVPAttr();
-                                                    ProtoReader.NoteObject(obj9, source);
-                                                    instance = (Y4.InstBloodPVPAttr)obj9;
+                                                    instance = new Y4.InstBloodPVPAttr();
+                                                    ProtoReader.NoteObject(instance, source);
                                                 }
                                                 // Field 9 is isSelf, read as text.
                                                 string isSelf = source.ReadString();
@@ -883,9 +850,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                         {
                                             if (instance == null)
                                             {
-                                                object obj8 = new Y4.InstBloodPVPAttr();
-                                                ProtoReader.NoteObject(obj8, source);
-                                                instance = (Y4.InstBloodPVPAttr)obj8;
+                                                instance = new Y4.InstBloodPVPAttr();
+                                                ProtoReader.NoteObject(instance, source);
                                             }
                                             // Field 8 is position.
                                             string position = source.ReadString();
@@ -900,9 +866,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                     {
                                         if (instance == null)
                                         {
-                                            object obj7 = new Y4.InstBloodPVPAttr();
-                                            ProtoReader.NoteObject(obj7, source);
-                                            instance = (Y4.InstBloodPVPAttr)obj7;
+                                            instance = new Y4.InstBloodPVPAttr();
+                                            ProtoReader.NoteObject(instance, source);
                                         }
                                         // Field 7 is magic.
                                         string magic = source.ReadString();
@@ -917,9 +882,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                 {
                                     if (instance == null)
                                     {
-                                        object obj6 = new Y4.InstBloodPVPAttr();
-                                        ProtoReader.NoteObject(obj6, source);
-                                        instance = (Y4.InstBloodPVPAttr)obj6;
+                                        instance = new Y4.InstBloodPVPAttr();
+                                        ProtoReader.NoteObject(instance, source);
                                     }
                                     // Field 6 is blood.
                                     string blood = source.ReadString();
@@ -934,9 +898,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    object obj5 = new Y4.InstBloodPVPAttr();
-                                    ProtoReader.NoteObject(obj5, source);
-                                    instance = (Y4.InstBloodPVPAttr)obj5;
+                                    instance = new Y4.InstBloodPVPAttr();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 // Field 5 is isDie, read as text.
                                 string isDie = source.ReadString();
@@ -951,9 +914,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                         {
                             if (instance == null)
                             {
-                                object obj4 = new Y4.InstBloodPVPAttr();
-                                ProtoReader.NoteObject(obj4, source);
-                                instance = (Y4.InstBloodPVPAttr)obj4;
+                                instance = new Y4.InstBloodPVPAttr();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             // Field 4 is heroId.
                             string heroId = source.ReadString();
@@ -968,9 +930,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            object obj3 = new Y4.InstBloodPVPAttr();
-                            ProtoReader.NoteObject(obj3, source);
-                            instance = (Y4.InstBloodPVPAttr)obj3;
+                            instance = new Y4.InstBloodPVPAttr();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Field 3 is userId.
                         string userId = source.ReadString();
@@ -985,9 +946,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        object obj = new Y4.InstBloodPVPAttr();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = (Y4.InstBloodPVPAttr)obj;
+                        instance = new Y4.InstBloodPVPAttr();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is pid.
                     string pid = source.ReadString();
@@ -1002,9 +962,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    object obj2 = new Y4.InstBloodPVPAttr();
-                    ProtoReader.NoteObject(obj2, source);
-                    instance = (Y4.InstBloodPVPAttr)obj2;
+                    instance = new Y4.InstBloodPVPAttr();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 // Field 1 is id, the only integer field in this message.
                 int id = source.ReadInt32();
@@ -1014,9 +973,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // A message with no fields still produces a new registered instance.
         if (instance == null)
         {
-            object obj22 = new Y4.InstBloodPVPAttr();
-            ProtoReader.NoteObject(obj22, source);
-            instance = (Y4.InstBloodPVPAttr)obj22;
+            instance = new Y4.InstBloodPVPAttr();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -1092,9 +1050,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                                 // Field numbers other than 1 to 5 are kept as extension data.
                                 if (instance == null)
                                 {
-                                    object obj6 = new Y4.InstBloodPVPEquip();
-                                    ProtoReader.NoteObject(obj6, source);
-                                    instance = (Y4.InstBloodPVPEquip)obj6;
+                                    instance = new Y4.InstBloodPVPEquip();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 source.AppendExtensionData(instance);
                             }
@@ -1102,9 +1059,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                             {
                                 if (instance == null)
                                 {
-                                    object obj5 = new Y4.InstBloodPVPEquip();
-                                    ProtoReader.NoteObject(obj5, source);
-                                    instance = (Y4.InstBloodPVPEquip)obj5;
+                                    instance = new Y4.InstBloodPVPEquip();
+                                    ProtoReader.NoteObject(instance, source);
                                 }
                                 // Field 5 is magicLevel. A null read leaves the current value in
                                 // place.
@@ -1119,9 +1075,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                         {
                             if (instance == null)
                             {
-                                object obj4 = new Y4.InstBloodPVPEquip();
-                                ProtoReader.NoteObject(obj4, source);
-                                instance = (Y4.InstBloodPVPEquip)obj4;
+                                instance = new Y4.InstBloodPVPEquip();
+                                ProtoReader.NoteObject(instance, source);
                             }
                             // Field 4 is equipId.
                             string equipId = source.ReadString();
@@ -1135,9 +1090,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                     {
                         if (instance == null)
                         {
-                            object obj3 = new Y4.InstBloodPVPEquip();
-                            ProtoReader.NoteObject(obj3, source);
-                            instance = (Y4.InstBloodPVPEquip)obj3;
+                            instance = new Y4.InstBloodPVPEquip();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // Field 3 is attrId.
                         string attrId = source.ReadString();
@@ -1151,9 +1105,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                 {
                     if (instance == null)
                     {
-                        object obj = new Y4.InstBloodPVPEquip();
-                        ProtoReader.NoteObject(obj, source);
-                        instance = (Y4.InstBloodPVPEquip)obj;
+                        instance = new Y4.InstBloodPVPEquip();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is pid.
                     string pid = source.ReadString();
@@ -1167,9 +1120,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    object obj2 = new Y4.InstBloodPVPEquip();
-                    ProtoReader.NoteObject(obj2, source);
-                    instance = (Y4.InstBloodPVPEquip)obj2;
+                    instance = new Y4.InstBloodPVPEquip();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 // Field 1 is id, read as a signed 32-bit varint.
                 int id = source.ReadInt32();
@@ -1179,9 +1131,8 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
         // An empty message still returns a new registered instance, never null.
         if (instance == null)
         {
-            object obj7 = new Y4.InstBloodPVPEquip();
-            ProtoReader.NoteObject(obj7, source);
-            instance = (Y4.InstBloodPVPEquip)obj7;
+            instance = new Y4.InstBloodPVPEquip();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
