@@ -38,10 +38,10 @@ public sealed partial class Y4Serializer : TypeModel
 					}
 					// A string read may come back null; the check keeps the existing value instead
 					// of overwriting it with null.
-					string text = source.ReadString();
-					if (text != null)
+					string pid = source.ReadString();
+					if (pid != null)
 					{
-						instance.pid = text;
+						instance.pid = pid;
 					}
 					break;
 				case 3:
@@ -50,10 +50,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string userId = source.ReadString();
+					if (userId != null)
 					{
-						instance.userId = text2;
+						instance.userId = userId;
 					}
 					break;
 				case 4:
@@ -62,10 +62,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string heroId = source.ReadString();
+					if (heroId != null)
 					{
-						instance.heroId = text3;
+						instance.heroId = heroId;
 					}
 					break;
 				case 5:
@@ -74,10 +74,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string rpId = source.ReadString();
+					if (rpId != null)
 					{
-						instance.rpId = text4;
+						instance.rpId = rpId;
 					}
 					break;
 				case 6:
@@ -86,10 +86,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text5 = source.ReadString();
-					if (text5 != null)
+					string star = source.ReadString();
+					if (star != null)
 					{
-						instance.star = text5;
+						instance.star = star;
 					}
 					break;
 				case 7:
@@ -98,10 +98,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text6 = source.ReadString();
-					if (text6 != null)
+					string exp = source.ReadString();
+					if (exp != null)
 					{
-						instance.exp = text6;
+						instance.exp = exp;
 					}
 					break;
 				case 8:
@@ -110,10 +110,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text7 = source.ReadString();
-					if (text7 != null)
+					string level = source.ReadString();
+					if (level != null)
 					{
-						instance.level = text7;
+						instance.level = level;
 					}
 					break;
 				case 9:
@@ -122,10 +122,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text8 = source.ReadString();
-					if (text8 != null)
+					string isTeam = source.ReadString();
+					if (isTeam != null)
 					{
-						instance.isTeam = text8;
+						instance.isTeam = isTeam;
 					}
 					break;
 				case 10:
@@ -134,10 +134,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text9 = source.ReadString();
-					if (text9 != null)
+					string recruitTime = source.ReadString();
+					if (recruitTime != null)
 					{
-						instance.recruitTime = text9;
+						instance.recruitTime = recruitTime;
 					}
 					break;
 				case 11:
@@ -146,10 +146,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text10 = source.ReadString();
-					if (text10 != null)
+					string position = source.ReadString();
+					if (position != null)
 					{
-						instance.position = text10;
+						instance.position = position;
 					}
 					break;
 				case 12:
@@ -158,10 +158,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text11 = source.ReadString();
-					if (text11 != null)
+					string maxExp = source.ReadString();
+					if (maxExp != null)
 					{
-						instance.maxExp = text11;
+						instance.maxExp = maxExp;
 					}
 					break;
 				case 13:
@@ -170,10 +170,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text12 = source.ReadString();
-					if (text12 != null)
+					string zhuanShuLevel = source.ReadString();
+					if (zhuanShuLevel != null)
 					{
-						instance.zhuanShuLevel = text12;
+						instance.zhuanShuLevel = zhuanShuLevel;
 					}
 					break;
 				case 14:
@@ -182,10 +182,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHero();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text13 = source.ReadString();
-					if (text13 != null)
+					string isAwaken = source.ReadString();
+					if (isAwaken != null)
 					{
-						instance.isAwaken = text13;
+						instance.isAwaken = isAwaken;
 					}
 					break;
 				// Unknown field numbers are kept rather than dropped, so data from a newer schema
@@ -222,14 +222,14 @@ public sealed partial class Y4Serializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstHeroAwaken), instance.GetType());
 		}
-		int num = instance.id;
+		int id = instance.id;
 		// An id of 0 writes nothing, so a reader sees it as absent and keeps whatever id the
 		// target object already had.
-		if (num != 0)
+		if (id != 0)
 		{
 			// Variant is the varint wire type. A negative int32 written this way takes ten bytes.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(id, dest);
 		}
 		string pid = instance.pid;
 		if (pid != null && pid != "")
@@ -298,10 +298,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null)
+					string pid = source.ReadString();
+					if (pid != null)
 					{
-						instance.pid = text;
+						instance.pid = pid;
 					}
 					break;
 				case 3:
@@ -310,10 +310,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string userId = source.ReadString();
+					if (userId != null)
 					{
-						instance.userId = text2;
+						instance.userId = userId;
 					}
 					break;
 				case 4:
@@ -322,10 +322,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string heroId = source.ReadString();
+					if (heroId != null)
 					{
-						instance.heroId = text3;
+						instance.heroId = heroId;
 					}
 					break;
 				case 5:
@@ -334,10 +334,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string thingState = source.ReadString();
+					if (thingState != null)
 					{
-						instance.thingState = text4;
+						instance.thingState = thingState;
 					}
 					break;
 				case 6:
@@ -346,10 +346,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text5 = source.ReadString();
-					if (text5 != null)
+					string checkPointAState = source.ReadString();
+					if (checkPointAState != null)
 					{
-						instance.checkPointAState = text5;
+						instance.checkPointAState = checkPointAState;
 					}
 					break;
 				case 7:
@@ -358,10 +358,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwaken();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text6 = source.ReadString();
-					if (text6 != null)
+					string checkPointBState = source.ReadString();
+					if (checkPointBState != null)
 					{
-						instance.checkPointBState = text6;
+						instance.checkPointBState = checkPointBState;
 					}
 					break;
 				default:
@@ -383,7 +383,7 @@ public sealed partial class Y4Serializer : TypeModel
 	}
 	/// <summary>
 	/// Writes an InstHeroAwakenTask. Fields 5 to 7 are awakenTaskId, state and finishNum, all sent
-	/// as strings, so finishNum reaches the wire as text, not as a number.
+	/// as strings, so finishNum reaches the wire as pid, not as a number.
 	/// </summary>
 	private static void Write(global::Y4.InstHeroAwakenTask instance, ProtoWriter dest)
 	{
@@ -391,11 +391,11 @@ public sealed partial class Y4Serializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstHeroAwakenTask), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int id = instance.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(id, dest);
 		}
 		string pid = instance.pid;
 		if (pid != null && pid != "")
@@ -460,10 +460,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null)
+					string pid = source.ReadString();
+					if (pid != null)
 					{
-						instance.pid = text;
+						instance.pid = pid;
 					}
 					break;
 				case 3:
@@ -472,10 +472,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string userId = source.ReadString();
+					if (userId != null)
 					{
-						instance.userId = text2;
+						instance.userId = userId;
 					}
 					break;
 				case 4:
@@ -484,10 +484,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string heroId = source.ReadString();
+					if (heroId != null)
 					{
-						instance.heroId = text3;
+						instance.heroId = heroId;
 					}
 					break;
 				case 5:
@@ -496,10 +496,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string awakenTaskId = source.ReadString();
+					if (awakenTaskId != null)
 					{
-						instance.awakenTaskId = text4;
+						instance.awakenTaskId = awakenTaskId;
 					}
 					break;
 				case 6:
@@ -508,10 +508,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text5 = source.ReadString();
-					if (text5 != null)
+					string state = source.ReadString();
+					if (state != null)
 					{
-						instance.state = text5;
+						instance.state = state;
 					}
 					break;
 				case 7:
@@ -520,10 +520,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroAwakenTask();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text6 = source.ReadString();
-					if (text6 != null)
+					string finishNum = source.ReadString();
+					if (finishNum != null)
 					{
-						instance.finishNum = text6;
+						instance.finishNum = finishNum;
 					}
 					break;
 				default:
@@ -553,11 +553,11 @@ public sealed partial class Y4Serializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstHeroEquip), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int id = instance.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(id, dest);
 		}
 		string pid = instance.pid;
 		if (pid != null && pid != "")
@@ -616,10 +616,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroEquip();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null)
+					string pid = source.ReadString();
+					if (pid != null)
 					{
-						instance.pid = text;
+						instance.pid = pid;
 					}
 					break;
 				case 3:
@@ -628,10 +628,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroEquip();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string userId = source.ReadString();
+					if (userId != null)
 					{
-						instance.userId = text2;
+						instance.userId = userId;
 					}
 					break;
 				case 4:
@@ -640,10 +640,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroEquip();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string heroId = source.ReadString();
+					if (heroId != null)
 					{
-						instance.heroId = text3;
+						instance.heroId = heroId;
 					}
 					break;
 				case 5:
@@ -652,10 +652,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroEquip();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string equipId = source.ReadString();
+					if (equipId != null)
 					{
-						instance.equipId = text4;
+						instance.equipId = equipId;
 					}
 					break;
 				case 6:
@@ -664,10 +664,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroEquip();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text5 = source.ReadString();
-					if (text5 != null)
+					string exp = source.ReadString();
+					if (exp != null)
 					{
-						instance.exp = text5;
+						instance.exp = exp;
 					}
 					break;
 				default:
@@ -698,11 +698,11 @@ public sealed partial class Y4Serializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstHeroFightPosition), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int id = instance.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(id, dest);
 		}
 		string pid = instance.pid;
 		if (pid != null && pid != "")
@@ -761,10 +761,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroFightPosition();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text = source.ReadString();
-					if (text != null)
+					string pid = source.ReadString();
+					if (pid != null)
 					{
-						instance.pid = text;
+						instance.pid = pid;
 					}
 					break;
 				case 3:
@@ -773,10 +773,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroFightPosition();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text2 = source.ReadString();
-					if (text2 != null)
+					string userId = source.ReadString();
+					if (userId != null)
 					{
-						instance.userId = text2;
+						instance.userId = userId;
 					}
 					break;
 				case 4:
@@ -785,10 +785,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroFightPosition();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string fightTypeId = source.ReadString();
+					if (fightTypeId != null)
 					{
-						instance.fightTypeId = text3;
+						instance.fightTypeId = fightTypeId;
 					}
 					break;
 				case 5:
@@ -797,10 +797,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroFightPosition();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text4 = source.ReadString();
-					if (text4 != null)
+					string position = source.ReadString();
+					if (position != null)
 					{
-						instance.position = text4;
+						instance.position = position;
 					}
 					break;
 				case 6:
@@ -809,10 +809,10 @@ public sealed partial class Y4Serializer : TypeModel
 						instance = new global::Y4.InstHeroFightPosition();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text5 = source.ReadString();
-					if (text5 != null)
+					string heroId = source.ReadString();
+					if (heroId != null)
 					{
-						instance.heroId = text5;
+						instance.heroId = heroId;
 					}
 					break;
 				default:
@@ -843,11 +843,11 @@ public sealed partial class Y4Serializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstHeroRobot), instance.GetType());
 		}
-		int num = instance.id;
-		if (num != 0)
+		int id = instance.id;
+		if (id != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(id, dest);
 		}
 		string pid = instance.pid;
 		if (pid != null && pid != "")

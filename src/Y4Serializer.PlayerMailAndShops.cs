@@ -33,12 +33,12 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerJewelValue(), source);
 							}
-							string text2 = source.ReadString();
+							string pid = source.ReadString();
 							// A null string leaves the previous value in place instead of clearing
 							// it. This matters when merging into an existing instance.
-							if (text2 != null)
+							if (pid != null)
 							{
-								value.pid = text2;
+								value.pid = pid;
 							}
 						}
 						else if (num == 3)
@@ -63,10 +63,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerJewelValue(), source);
 							}
-							string text3 = source.ReadString();
-							if (text3 != null)
+							string fightPrValue = source.ReadString();
+							if (fightPrValue != null)
 							{
-								value.fightPrValue = text3;
+								value.fightPrValue = fightPrValue;
 							}
 						}
 						else if (num == 6)
@@ -83,10 +83,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerJewelValue(), source);
 							}
-							string text4 = source.ReadString();
-							if (text4 != null)
+							string doTime = source.ReadString();
+							if (doTime != null)
 							{
-								value.doTime = text4;
+								value.doTime = doTime;
 							}
 						}
 						else if (num == 8)
@@ -131,49 +131,49 @@
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.InstPlayerMail), obj.GetType());
 					}
-					int num = obj.id;
+					int id = obj.id;
 					// Zero is treated as "not set" and is not written, so after a round trip id
 					// comes back as whatever the reader left in place, not an explicit 0. Worked
 					// example: id 150 writes header byte 8 (field 1 << 3 | varint 0), then varint
 					// bytes 0x96 0x01. A negative id writes as a 10-byte varint.
-					if (num != 0)
+					if (id != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-						ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 					}
-					string text = obj.pid;
+					string pid = obj.pid;
 					// Null and "" are both skipped, so an empty string does not survive a round
 					// trip; it reads back as unset. Worked example: the header for field 2 with
 					// wire type String is (2 << 3) | 2 = 18, followed by the length and the UTF-8
 					// bytes.
-					if (text != null && text != "")
+					if (pid != null && pid != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text, dest);
+						ProtoBuf.ProtoWriter.WriteString(pid, dest);
 					}
-					string text2 = obj.userId;
-					if (text2 != null && text2 != "")
+					string userId = obj.userId;
+					if (userId != null && userId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text2, dest);
+						ProtoBuf.ProtoWriter.WriteString(userId, dest);
 					}
-					string text3 = obj.mailId;
-					if (text3 != null && text3 != "")
+					string mailId = obj.mailId;
+					if (mailId != null && mailId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text3, dest);
+						ProtoBuf.ProtoWriter.WriteString(mailId, dest);
 					}
-					string text4 = obj.isRead;
-					if (text4 != null && text4 != "")
+					string isRead = obj.isRead;
+					if (isRead != null && isRead != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text4, dest);
+						ProtoBuf.ProtoWriter.WriteString(isRead, dest);
 					}
-					string text5 = obj.rewardTime;
-					if (text5 != null && text5 != "")
+					string rewardTime = obj.rewardTime;
+					if (rewardTime != null && rewardTime != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text5, dest);
+						ProtoBuf.ProtoWriter.WriteString(rewardTime, dest);
 					}
 					// Must come after the known fields so that preserved unknown fields are
 					// re-emitted. Because it comes last, an unknown field whose number equals a
@@ -204,10 +204,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerMail(), source);
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string pid = source.ReadString();
+							if (pid != null)
 							{
-								value.pid = text2;
+								value.pid = pid;
 							}
 						}
 						else if (num == 3)
@@ -216,10 +216,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerMail(), source);
 							}
-							string text3 = source.ReadString();
-							if (text3 != null)
+							string userId = source.ReadString();
+							if (userId != null)
 							{
-								value.userId = text3;
+								value.userId = userId;
 							}
 						}
 						else if (num == 4)
@@ -228,10 +228,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerMail(), source);
 							}
-							string text4 = source.ReadString();
-							if (text4 != null)
+							string mailId = source.ReadString();
+							if (mailId != null)
 							{
-								value.mailId = text4;
+								value.mailId = mailId;
 							}
 						}
 						else if (num == 5)
@@ -240,10 +240,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerMail(), source);
 							}
-							string text5 = source.ReadString();
-							if (text5 != null)
+							string isRead = source.ReadString();
+							if (isRead != null)
 							{
-								value.isRead = text5;
+								value.isRead = isRead;
 							}
 						}
 						else if (num == 6)
@@ -252,10 +252,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerMail(), source);
 							}
-							string text6 = source.ReadString();
-							if (text6 != null)
+							string rewardTime = source.ReadString();
+							if (rewardTime != null)
 							{
-								value.rewardTime = text6;
+								value.rewardTime = rewardTime;
 							}
 						}
 						else
@@ -285,41 +285,41 @@
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.InstPlayerPVPRank), obj.GetType());
 					}
-					int num = obj.id;
-					if (num != 0)
+					int id = obj.id;
+					if (id != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-						ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 					}
-					string text = obj.pid;
-					if (text != null && text != "")
+					string pid = obj.pid;
+					if (pid != null && pid != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text, dest);
+						ProtoBuf.ProtoWriter.WriteString(pid, dest);
 					}
-					string text2 = obj.userId;
-					if (text2 != null && text2 != "")
+					string userId = obj.userId;
+					if (userId != null && userId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text2, dest);
+						ProtoBuf.ProtoWriter.WriteString(userId, dest);
 					}
-					string text3 = obj.rank;
-					if (text3 != null && text3 != "")
+					string rank = obj.rank;
+					if (rank != null && rank != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text3, dest);
+						ProtoBuf.ProtoWriter.WriteString(rank, dest);
 					}
-					string text4 = obj.maxRank;
-					if (text4 != null && text4 != "")
+					string maxRank = obj.maxRank;
+					if (maxRank != null && maxRank != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text4, dest);
+						ProtoBuf.ProtoWriter.WriteString(maxRank, dest);
 					}
-					string text5 = obj.isRobot;
-					if (text5 != null && text5 != "")
+					string isRobot = obj.isRobot;
+					if (isRobot != null && isRobot != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text5, dest);
+						ProtoBuf.ProtoWriter.WriteString(isRobot, dest);
 					}
 					// Re-emits fields kept from an earlier read, after the known ones.
 					ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -348,10 +348,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPRank(), source);
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string pid = source.ReadString();
+							if (pid != null)
 							{
-								value.pid = text2;
+								value.pid = pid;
 							}
 						}
 						else if (num == 3)
@@ -360,10 +360,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPRank(), source);
 							}
-							string text3 = source.ReadString();
-							if (text3 != null)
+							string userId = source.ReadString();
+							if (userId != null)
 							{
-								value.userId = text3;
+								value.userId = userId;
 							}
 						}
 						else if (num == 4)
@@ -372,10 +372,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPRank(), source);
 							}
-							string text4 = source.ReadString();
-							if (text4 != null)
+							string rank = source.ReadString();
+							if (rank != null)
 							{
-								value.rank = text4;
+								value.rank = rank;
 							}
 						}
 						else if (num == 5)
@@ -384,10 +384,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPRank(), source);
 							}
-							string text5 = source.ReadString();
-							if (text5 != null)
+							string maxRank = source.ReadString();
+							if (maxRank != null)
 							{
-								value.maxRank = text5;
+								value.maxRank = maxRank;
 							}
 						}
 						else if (num == 6)
@@ -396,10 +396,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPRank(), source);
 							}
-							string text6 = source.ReadString();
-							if (text6 != null)
+							string isRobot = source.ReadString();
+							if (isRobot != null)
 							{
-								value.isRobot = text6;
+								value.isRobot = isRobot;
 							}
 						}
 						else
@@ -428,65 +428,65 @@
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.InstPlayerPVPShop), obj.GetType());
 					}
-					int num = obj.id;
-					if (num != 0)
+					int id = obj.id;
+					if (id != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-						ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 					}
-					string text = obj.pid;
-					if (text != null && text != "")
+					string pid = obj.pid;
+					if (pid != null && pid != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text, dest);
+						ProtoBuf.ProtoWriter.WriteString(pid, dest);
 					}
-					string text2 = obj.userId;
-					if (text2 != null && text2 != "")
+					string userId = obj.userId;
+					if (userId != null && userId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text2, dest);
+						ProtoBuf.ProtoWriter.WriteString(userId, dest);
 					}
-					string text3 = obj.shopThingId;
-					if (text3 != null && text3 != "")
+					string shopThingId = obj.shopThingId;
+					if (shopThingId != null && shopThingId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text3, dest);
+						ProtoBuf.ProtoWriter.WriteString(shopThingId, dest);
 					}
-					string text4 = obj.indexOrder;
-					if (text4 != null && text4 != "")
+					string indexOrder = obj.indexOrder;
+					if (indexOrder != null && indexOrder != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text4, dest);
+						ProtoBuf.ProtoWriter.WriteString(indexOrder, dest);
 					}
-					string text5 = obj.isSale;
-					if (text5 != null && text5 != "")
+					string isSale = obj.isSale;
+					if (isSale != null && isSale != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text5, dest);
+						ProtoBuf.ProtoWriter.WriteString(isSale, dest);
 					}
-					string text6 = obj.conditionTypeId;
-					if (text6 != null && text6 != "")
+					string conditionTypeId = obj.conditionTypeId;
+					if (conditionTypeId != null && conditionTypeId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text6, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionTypeId, dest);
 					}
-					string text7 = obj.conditionObj;
-					if (text7 != null && text7 != "")
+					string conditionObj = obj.conditionObj;
+					if (conditionObj != null && conditionObj != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text7, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionObj, dest);
 					}
-					string text8 = obj.conditionValue;
-					if (text8 != null && text8 != "")
+					string conditionValue = obj.conditionValue;
+					if (conditionValue != null && conditionValue != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text8, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionValue, dest);
 					}
-					string text9 = obj.totalNum;
-					if (text9 != null && text9 != "")
+					string totalNum = obj.totalNum;
+					if (totalNum != null && totalNum != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text9, dest);
+						ProtoBuf.ProtoWriter.WriteString(totalNum, dest);
 					}
 					ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 				}
@@ -514,10 +514,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string pid = source.ReadString();
+							if (pid != null)
 							{
-								value.pid = text2;
+								value.pid = pid;
 							}
 						}
 						else if (num == 3)
@@ -526,10 +526,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text3 = source.ReadString();
-							if (text3 != null)
+							string userId = source.ReadString();
+							if (userId != null)
 							{
-								value.userId = text3;
+								value.userId = userId;
 							}
 						}
 						else if (num == 4)
@@ -538,10 +538,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text4 = source.ReadString();
-							if (text4 != null)
+							string shopThingId = source.ReadString();
+							if (shopThingId != null)
 							{
-								value.shopThingId = text4;
+								value.shopThingId = shopThingId;
 							}
 						}
 						else if (num == 5)
@@ -550,10 +550,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text5 = source.ReadString();
-							if (text5 != null)
+							string indexOrder = source.ReadString();
+							if (indexOrder != null)
 							{
-								value.indexOrder = text5;
+								value.indexOrder = indexOrder;
 							}
 						}
 						else if (num == 6)
@@ -562,10 +562,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text6 = source.ReadString();
-							if (text6 != null)
+							string isSale = source.ReadString();
+							if (isSale != null)
 							{
-								value.isSale = text6;
+								value.isSale = isSale;
 							}
 						}
 						else if (num == 7)
@@ -574,10 +574,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text7 = source.ReadString();
-							if (text7 != null)
+							string conditionTypeId = source.ReadString();
+							if (conditionTypeId != null)
 							{
-								value.conditionTypeId = text7;
+								value.conditionTypeId = conditionTypeId;
 							}
 						}
 						else if (num == 8)
@@ -586,10 +586,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text8 = source.ReadString();
-							if (text8 != null)
+							string conditionObj = source.ReadString();
+							if (conditionObj != null)
 							{
-								value.conditionObj = text8;
+								value.conditionObj = conditionObj;
 							}
 						}
 						else if (num == 9)
@@ -598,10 +598,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text9 = source.ReadString();
-							if (text9 != null)
+							string conditionValue = source.ReadString();
+							if (conditionValue != null)
 							{
-								value.conditionValue = text9;
+								value.conditionValue = conditionValue;
 							}
 						}
 						else if (num == 10)
@@ -610,10 +610,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerPVPShop(), source);
 							}
-							string text10 = source.ReadString();
-							if (text10 != null)
+							string totalNum = source.ReadString();
+							if (totalNum != null)
 							{
-								value.totalNum = text10;
+								value.totalNum = totalNum;
 							}
 						}
 						else
@@ -642,73 +642,73 @@
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.InstPlayerShop), obj.GetType());
 					}
-					int num = obj.id;
-					if (num != 0)
+					int id = obj.id;
+					if (id != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-						ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 					}
-					string text = obj.pid;
-					if (text != null && text != "")
+					string pid = obj.pid;
+					if (pid != null && pid != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text, dest);
+						ProtoBuf.ProtoWriter.WriteString(pid, dest);
 					}
-					string text2 = obj.userId;
-					if (text2 != null && text2 != "")
+					string userId = obj.userId;
+					if (userId != null && userId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text2, dest);
+						ProtoBuf.ProtoWriter.WriteString(userId, dest);
 					}
-					string text3 = obj.shopThingId;
-					if (text3 != null && text3 != "")
+					string shopThingId = obj.shopThingId;
+					if (shopThingId != null && shopThingId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text3, dest);
+						ProtoBuf.ProtoWriter.WriteString(shopThingId, dest);
 					}
-					string text4 = obj.indexOrder;
-					if (text4 != null && text4 != "")
+					string indexOrder = obj.indexOrder;
+					if (indexOrder != null && indexOrder != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text4, dest);
+						ProtoBuf.ProtoWriter.WriteString(indexOrder, dest);
 					}
-					string text5 = obj.isSale;
-					if (text5 != null && text5 != "")
+					string isSale = obj.isSale;
+					if (isSale != null && isSale != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text5, dest);
+						ProtoBuf.ProtoWriter.WriteString(isSale, dest);
 					}
-					string text6 = obj.conditionTypeId;
-					if (text6 != null && text6 != "")
+					string conditionTypeId = obj.conditionTypeId;
+					if (conditionTypeId != null && conditionTypeId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text6, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionTypeId, dest);
 					}
-					string text7 = obj.conditionObj;
-					if (text7 != null && text7 != "")
+					string conditionObj = obj.conditionObj;
+					if (conditionObj != null && conditionObj != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text7, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionObj, dest);
 					}
-					string text8 = obj.conditionValue;
-					if (text8 != null && text8 != "")
+					string conditionValue = obj.conditionValue;
+					if (conditionValue != null && conditionValue != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text8, dest);
+						ProtoBuf.ProtoWriter.WriteString(conditionValue, dest);
 					}
-					string text9 = obj.totalNum;
-					if (text9 != null && text9 != "")
+					string totalNum = obj.totalNum;
+					if (totalNum != null && totalNum != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text9, dest);
+						ProtoBuf.ProtoWriter.WriteString(totalNum, dest);
 					}
 					// Skipped when null or empty, like every other string, so a blank shopType
 					// reads back as unset.
-					string text10 = obj.shopType;
-					if (text10 != null && text10 != "")
+					string shopType = obj.shopType;
+					if (shopType != null && shopType != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text10, dest);
+						ProtoBuf.ProtoWriter.WriteString(shopType, dest);
 					}
 					ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 				}
@@ -735,10 +735,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string pid = source.ReadString();
+							if (pid != null)
 							{
-								value.pid = text2;
+								value.pid = pid;
 							}
 						}
 						else if (num == 3)
@@ -747,10 +747,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text3 = source.ReadString();
-							if (text3 != null)
+							string userId = source.ReadString();
+							if (userId != null)
 							{
-								value.userId = text3;
+								value.userId = userId;
 							}
 						}
 						else if (num == 4)
@@ -759,10 +759,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text4 = source.ReadString();
-							if (text4 != null)
+							string shopThingId = source.ReadString();
+							if (shopThingId != null)
 							{
-								value.shopThingId = text4;
+								value.shopThingId = shopThingId;
 							}
 						}
 						else if (num == 5)
@@ -771,10 +771,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text5 = source.ReadString();
-							if (text5 != null)
+							string indexOrder = source.ReadString();
+							if (indexOrder != null)
 							{
-								value.indexOrder = text5;
+								value.indexOrder = indexOrder;
 							}
 						}
 						else if (num == 6)
@@ -783,10 +783,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text6 = source.ReadString();
-							if (text6 != null)
+							string isSale = source.ReadString();
+							if (isSale != null)
 							{
-								value.isSale = text6;
+								value.isSale = isSale;
 							}
 						}
 						else if (num == 7)
@@ -795,10 +795,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text7 = source.ReadString();
-							if (text7 != null)
+							string conditionTypeId = source.ReadString();
+							if (conditionTypeId != null)
 							{
-								value.conditionTypeId = text7;
+								value.conditionTypeId = conditionTypeId;
 							}
 						}
 						else if (num == 8)
@@ -807,10 +807,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text8 = source.ReadString();
-							if (text8 != null)
+							string conditionObj = source.ReadString();
+							if (conditionObj != null)
 							{
-								value.conditionObj = text8;
+								value.conditionObj = conditionObj;
 							}
 						}
 						else if (num == 9)
@@ -819,10 +819,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text9 = source.ReadString();
-							if (text9 != null)
+							string conditionValue = source.ReadString();
+							if (conditionValue != null)
 							{
-								value.conditionValue = text9;
+								value.conditionValue = conditionValue;
 							}
 						}
 						else if (num == 10)
@@ -831,10 +831,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text10 = source.ReadString();
-							if (text10 != null)
+							string totalNum = source.ReadString();
+							if (totalNum != null)
 							{
-								value.totalNum = text10;
+								value.totalNum = totalNum;
 							}
 						}
 						else if (num == 11)
@@ -843,10 +843,10 @@
 							{
 								ProtoBuf.ProtoReader.NoteObject(value = new Y4.InstPlayerShop(), source);
 							}
-							string text11 = source.ReadString();
-							if (text11 != null)
+							string shopType = source.ReadString();
+							if (shopType != null)
 							{
-								value.shopType = text11;
+								value.shopType = shopType;
 							}
 						}
 						else
@@ -877,53 +877,53 @@
 					{
 						global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.InstPlayerTask), obj.GetType());
 					}
-					int num = obj.id;
-					if (num != 0)
+					int id = obj.id;
+					if (id != 0)
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-						ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 					}
-					string text = obj.pid;
-					if (text != null && text != "")
+					string pid = obj.pid;
+					if (pid != null && pid != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text, dest);
+						ProtoBuf.ProtoWriter.WriteString(pid, dest);
 					}
-					string text2 = obj.userId;
-					if (text2 != null && text2 != "")
+					string userId = obj.userId;
+					if (userId != null && userId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text2, dest);
+						ProtoBuf.ProtoWriter.WriteString(userId, dest);
 					}
-					string text3 = obj.taskItemId;
-					if (text3 != null && text3 != "")
+					string taskItemId = obj.taskItemId;
+					if (taskItemId != null && taskItemId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text3, dest);
+						ProtoBuf.ProtoWriter.WriteString(taskItemId, dest);
 					}
-					string text4 = obj.taskTypeId;
-					if (text4 != null && text4 != "")
+					string taskTypeId = obj.taskTypeId;
+					if (taskTypeId != null && taskTypeId != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text4, dest);
+						ProtoBuf.ProtoWriter.WriteString(taskTypeId, dest);
 					}
-					string text5 = obj.indexOrder;
-					if (text5 != null && text5 != "")
+					string indexOrder = obj.indexOrder;
+					if (indexOrder != null && indexOrder != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text5, dest);
+						ProtoBuf.ProtoWriter.WriteString(indexOrder, dest);
 					}
-					string text6 = obj.isCanReward;
-					if (text6 != null && text6 != "")
+					string isCanReward = obj.isCanReward;
+					if (isCanReward != null && isCanReward != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text6, dest);
+						ProtoBuf.ProtoWriter.WriteString(isCanReward, dest);
 					}
-					string text7 = obj.rewardTime;
-					if (text7 != null && text7 != "")
+					string rewardTime = obj.rewardTime;
+					if (rewardTime != null && rewardTime != "")
 					{
 						ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-						ProtoBuf.ProtoWriter.WriteString(text7, dest);
+						ProtoBuf.ProtoWriter.WriteString(rewardTime, dest);
 					}
 					// Preserved unknown fields are written after the known ones.
 					ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -16,47 +16,47 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 					// none. NoteObject registers it with the reader before the value is read, so
 					// reference tracking sees objects in wire order.
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					int tmp = source.ReadInt32();
+					int id = source.ReadInt32();
 					// A repeated field 1 overwrites the earlier value, so the last one on the wire
 					// wins.
-					instance.id = tmp;
+					instance.id = id;
 					break;
 				}
 				case 2:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
+					string pid = source.ReadString();
 					// A null from ReadString leaves the existing value in place instead of
 					// clearing it.
-					if((object)tmp != null) instance.pid = tmp;
+					if((object)pid != null) instance.pid = pid;
 					break;
 				}
 				case 3:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.serverName = tmp;
+					string serverName = source.ReadString();
+					if((object)serverName != null) instance.serverName = serverName;
 					break;
 				}
 				case 4:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.serverKey = tmp;
+					string serverKey = source.ReadString();
+					if((object)serverKey != null) instance.serverKey = serverKey;
 					break;
 				}
 				case 5:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.serverState = tmp;
+					string serverState = source.ReadString();
+					if((object)serverState != null) instance.serverState = serverState;
 					break;
 				}
 				case 6:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModel(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.serverGroupId = tmp;
+					string serverGroupId = source.ReadString();
+					if((object)serverGroupId != null) instance.serverGroupId = serverGroupId;
 					break;
 				}
 				// Field numbers not known here are kept as extension data on the instance, so
@@ -80,26 +80,26 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 		// without its extra members.
 		if((object)instance.GetType() != typeof(global::Y4.ServerLoginModelGroup)) ThrowUnexpectedSubtype(typeof(global::Y4.ServerLoginModelGroup), instance.GetType());
 		
-		int tmp1 = instance.id;
+		int id = instance.id;
 		// Zero is not written at all. Example: id 5 writes the tag byte 8 (field 1 << 3 | wire
 		// type 0), then the byte 5. Id 0 writes nothing and reads back as whatever a new instance
 		// holds. A negative id takes ten bytes as a varint.
-		if(tmp1 != default(int)) {
+		if(id != default(int)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
-		string tmp2 = instance.pid;
+		string pid = instance.pid;
 		// Null and empty both write nothing, so on reading back the member keeps the value a fresh
 		// instance starts with. A present string is written as tag byte 18 (field 2 << 3 | wire
 		// type 2), then its UTF-8 byte length, then the bytes.
-		if ((object)tmp2 != null && tmp2 != "") {
+		if ((object)pid != null && pid != "") {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(tmp2, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
 		}
-		string tmp3 = instance.name;
-		if ((object)tmp3 != null && tmp3 != "") {
+		string name = instance.name;
+		if ((object)name != null && name != "") {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(tmp3, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(name, dest);
 		}
 		// Unknown fields kept from an earlier read go out after the known ones, so fields on the
 		// wire are not necessarily in number order.
@@ -115,8 +115,8 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 				case 1:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModelGroup(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					int tmp = source.ReadInt32();
-					instance.id = tmp;
+					int id = source.ReadInt32();
+					instance.id = id;
 					break;
 				}
 				case 2:
@@ -124,15 +124,15 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 					// The instance is created before the value is read, so an object passed in by
 					// the caller is filled in place and a null one is replaced.
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModelGroup(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.pid = tmp;
+					string pid = source.ReadString();
+					if((object)pid != null) instance.pid = pid;
 					break;
 				}
 				case 3:
 				{
 					if((object)instance == null) { instance = new global::Y4.ServerLoginModelGroup(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.name = tmp;
+					string name = source.ReadString();
+					if((object)name != null) instance.name = name;
 					break;
 				}
 				default:
@@ -152,10 +152,10 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::Y4.SingleParam instance, global::ProtoBuf.ProtoWriter dest) {
 		if((object)instance.GetType() != typeof(global::Y4.SingleParam)) ThrowUnexpectedSubtype(typeof(global::Y4.SingleParam), instance.GetType());
 		
-		string tmp1 = instance.indexOrder;
-		if ((object)tmp1 != null && tmp1 != "") {
+		string indexOrder = instance.indexOrder;
+		if ((object)indexOrder != null && indexOrder != "") {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+			global::ProtoBuf.ProtoWriter.WriteString(indexOrder, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -170,8 +170,8 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel {
 				case 1:
 				{
 					if((object)instance == null) { instance = new global::Y4.SingleParam(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					string tmp = source.ReadString();
-					if((object)tmp != null) instance.indexOrder = tmp;
+					string indexOrder = source.ReadString();
+					if((object)indexOrder != null) instance.indexOrder = indexOrder;
 					break;
 				}
 				default:

@@ -128,56 +128,56 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityBetaItem), obj.GetType());
         }
-        int val = obj.id;
+        int id = obj.id;
         // Zero is the protobuf default for an int32, so it is left off the wire. A reader that
         // never sees field 1 keeps id at whatever the target object already holds, which is zero
         // for a new object. For example, id 0 costs no bytes, while id 5 costs two: the header
         // byte and one varint byte.
-        if (val != 0)
+        if (id != 0)
         {
             // Field numbers and wire types here must stay matched to the cases in Read.
             // Renumbering on one side only would make old data land in the wrong member or fall
             // into extension data.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
+        string pid = obj.pid;
         // Null and empty strings are both skipped. After a round trip an empty pid therefore reads
         // back as the object's existing value, so null and empty are not told apart.
-        if (val2 != null && val2 != "")
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.name;
-        if (val3 != null && val3 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string val4 = obj.activityTypeId;
-        if (val4 != null && val4 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val5 = obj.targetType;
-        if (val5 != null && val5 != "")
+        string targetType = obj.targetType;
+        if (targetType != null && targetType != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(targetType, dest);
         }
-        string val6 = obj.targetValue;
-        if (val6 != null && val6 != "")
+        string targetValue = obj.targetValue;
+        if (targetValue != null && targetValue != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(targetValue, dest);
         }
-        string val7 = obj.description;
-        if (val7 != null && val7 != "")
+        string description = obj.description;
+        if (description != null && description != "")
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(val7, dest);
+            ProtoWriter.WriteString(description, dest);
         }
         // Unknown fields captured during Read are written back after the known ones. Removing this
         // call would silently lose them on a round trip.
@@ -212,62 +212,62 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val = source.ReadString();
+                    string pid = source.ReadString();
                     // A null result leaves the current value untouched, so reading into an
                     // existing object does not clear a field that already holds text.
-                    if (val != null)
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string name = source.ReadString();
+                    if (name != null)
                     {
-                        obj.name = val2;
+                        obj.name = name;
                     }
                     break;
                 }
                 case 4:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val3 = source.ReadString();
-                    if (val3 != null)
+                    string activityTypeId = source.ReadString();
+                    if (activityTypeId != null)
                     {
-                        obj.activityTypeId = val3;
+                        obj.activityTypeId = activityTypeId;
                     }
                     break;
                 }
                 case 5:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val4 = source.ReadString();
-                    if (val4 != null)
+                    string targetType = source.ReadString();
+                    if (targetType != null)
                     {
-                        obj.targetType = val4;
+                        obj.targetType = targetType;
                     }
                     break;
                 }
                 case 6:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val5 = source.ReadString();
-                    if (val5 != null)
+                    string targetValue = source.ReadString();
+                    if (targetValue != null)
                     {
-                        obj.targetValue = val5;
+                        obj.targetValue = targetValue;
                     }
                     break;
                 }
                 case 7:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityBetaItem(), source);}
-                    string val6 = source.ReadString();
-                    if (val6 != null)
+                    string description = source.ReadString();
+                    if (description != null)
                     {
-                        obj.description = val6;
+                        obj.description = description;
                     }
                     break;
                 }
@@ -300,23 +300,23 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityCommonTargetType), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.name;
-        if (val3 != null && val3 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(name, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -341,20 +341,20 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
-                    string val = source.ReadString();
-                    if (val != null)
+                    string pid = source.ReadString();
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityCommonTargetType(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string name = source.ReadString();
+                    if (name != null)
                     {
-                        obj.name = val2;
+                        obj.name = name;
                     }
                     break;
                 }
@@ -382,43 +382,43 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityFightValueItem), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.activityTypeId;
-        if (val3 != null && val3 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val4 = obj.name;
-        if (val4 != null && val4 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
         // indexOrder is carried as a string, so the writer skips only null or empty text. A value
         // such as "0" is not treated as a default and is still written.
-        string val5 = obj.indexOrder;
-        if (val5 != null && val5 != "")
+        string indexOrder = obj.indexOrder;
+        if (indexOrder != null && indexOrder != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(indexOrder, dest);
         }
-        string val6 = obj.fightValue;
-        if (val6 != null && val6 != "")
+        string fightValue = obj.fightValue;
+        if (fightValue != null && fightValue != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(fightValue, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -443,50 +443,50 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
-                    string val = source.ReadString();
-                    if (val != null)
+                    string pid = source.ReadString();
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string activityTypeId = source.ReadString();
+                    if (activityTypeId != null)
                     {
-                        obj.activityTypeId = val2;
+                        obj.activityTypeId = activityTypeId;
                     }
                     break;
                 }
                 case 4:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
-                    string val3 = source.ReadString();
-                    if (val3 != null)
+                    string name = source.ReadString();
+                    if (name != null)
                     {
-                        obj.name = val3;
+                        obj.name = name;
                     }
                     break;
                 }
                 case 5:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
-                    string val4 = source.ReadString();
-                    if (val4 != null)
+                    string indexOrder = source.ReadString();
+                    if (indexOrder != null)
                     {
-                        obj.indexOrder = val4;
+                        obj.indexOrder = indexOrder;
                     }
                     break;
                 }
                 case 6:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityFightValueItem(), source);}
-                    string val5 = source.ReadString();
-                    if (val5 != null)
+                    string fightValue = source.ReadString();
+                    if (fightValue != null)
                     {
-                        obj.fightValue = val5;
+                        obj.fightValue = fightValue;
                     }
                     break;
                 }
@@ -512,41 +512,41 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityGoldRankItem), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.activityTypeId;
-        if (val3 != null && val3 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val4 = obj.indexOrder;
-        if (val4 != null && val4 != "")
+        string indexOrder = obj.indexOrder;
+        if (indexOrder != null && indexOrder != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(indexOrder, dest);
         }
-        string val5 = obj.rank;
-        if (val5 != null && val5 != "")
+        string rank = obj.rank;
+        if (rank != null && rank != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(rank, dest);
         }
-        string val6 = obj.description;
-        if (val6 != null && val6 != "")
+        string description = obj.description;
+        if (description != null && description != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(description, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -570,50 +570,50 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
-                    string val = source.ReadString();
-                    if (val != null)
+                    string pid = source.ReadString();
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string activityTypeId = source.ReadString();
+                    if (activityTypeId != null)
                     {
-                        obj.activityTypeId = val2;
+                        obj.activityTypeId = activityTypeId;
                     }
                     break;
                 }
                 case 4:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
-                    string val3 = source.ReadString();
-                    if (val3 != null)
+                    string indexOrder = source.ReadString();
+                    if (indexOrder != null)
                     {
-                        obj.indexOrder = val3;
+                        obj.indexOrder = indexOrder;
                     }
                     break;
                 }
                 case 5:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
-                    string val4 = source.ReadString();
-                    if (val4 != null)
+                    string rank = source.ReadString();
+                    if (rank != null)
                     {
-                        obj.rank = val4;
+                        obj.rank = rank;
                     }
                     break;
                 }
                 case 6:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityGoldRankItem(), source);}
-                    string val5 = source.ReadString();
-                    if (val5 != null)
+                    string description = source.ReadString();
+                    if (description != null)
                     {
-                        obj.description = val5;
+                        obj.description = description;
                     }
                     break;
                 }
@@ -639,41 +639,41 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityHeroScoreItem), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.activityTypeId;
-        if (val3 != null && val3 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val4 = obj.name;
-        if (val4 != null && val4 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string val5 = obj.indexOrder;
-        if (val5 != null && val5 != "")
+        string indexOrder = obj.indexOrder;
+        if (indexOrder != null && indexOrder != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(indexOrder, dest);
         }
-        string val6 = obj.score;
-        if (val6 != null && val6 != "")
+        string score = obj.score;
+        if (score != null && score != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(score, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -698,50 +698,50 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
-                    string val = source.ReadString();
-                    if (val != null)
+                    string pid = source.ReadString();
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string activityTypeId = source.ReadString();
+                    if (activityTypeId != null)
                     {
-                        obj.activityTypeId = val2;
+                        obj.activityTypeId = activityTypeId;
                     }
                     break;
                 }
                 case 4:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
-                    string val3 = source.ReadString();
-                    if (val3 != null)
+                    string name = source.ReadString();
+                    if (name != null)
                     {
-                        obj.name = val3;
+                        obj.name = name;
                     }
                     break;
                 }
                 case 5:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
-                    string val4 = source.ReadString();
-                    if (val4 != null)
+                    string indexOrder = source.ReadString();
+                    if (indexOrder != null)
                     {
-                        obj.indexOrder = val4;
+                        obj.indexOrder = indexOrder;
                     }
                     break;
                 }
                 case 6:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroScoreItem(), source);}
-                    string val5 = source.ReadString();
-                    if (val5 != null)
+                    string score = source.ReadString();
+                    if (score != null)
                     {
-                        obj.score = val5;
+                        obj.score = score;
                     }
                     break;
                 }
@@ -767,47 +767,47 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityHeroStarItem), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.activityTypeId;
-        if (val3 != null && val3 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val4 = obj.name;
-        if (val4 != null && val4 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string val5 = obj.indexOrder;
-        if (val5 != null && val5 != "")
+        string indexOrder = obj.indexOrder;
+        if (indexOrder != null && indexOrder != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(indexOrder, dest);
         }
-        string val6 = obj.heroStar;
-        if (val6 != null && val6 != "")
+        string heroStar = obj.heroStar;
+        if (heroStar != null && heroStar != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(heroStar, dest);
         }
-        string val7 = obj.needNum;
-        if (val7 != null && val7 != "")
+        string needNum = obj.needNum;
+        if (needNum != null && needNum != "")
         {
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            ProtoWriter.WriteString(val7, dest);
+            ProtoWriter.WriteString(needNum, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -831,60 +831,60 @@ public sealed partial class Y4Serializer : TypeModel
                 case 2:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val = source.ReadString();
-                    if (val != null)
+                    string pid = source.ReadString();
+                    if (pid != null)
                     {
-                        obj.pid = val;
+                        obj.pid = pid;
                     }
                     break;
                 }
                 case 3:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val2 = source.ReadString();
-                    if (val2 != null)
+                    string activityTypeId = source.ReadString();
+                    if (activityTypeId != null)
                     {
-                        obj.activityTypeId = val2;
+                        obj.activityTypeId = activityTypeId;
                     }
                     break;
                 }
                 case 4:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val3 = source.ReadString();
-                    if (val3 != null)
+                    string name = source.ReadString();
+                    if (name != null)
                     {
-                        obj.name = val3;
+                        obj.name = name;
                     }
                     break;
                 }
                 case 5:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val4 = source.ReadString();
-                    if (val4 != null)
+                    string indexOrder = source.ReadString();
+                    if (indexOrder != null)
                     {
-                        obj.indexOrder = val4;
+                        obj.indexOrder = indexOrder;
                     }
                     break;
                 }
                 case 6:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val5 = source.ReadString();
-                    if (val5 != null)
+                    string heroStar = source.ReadString();
+                    if (heroStar != null)
                     {
-                        obj.heroStar = val5;
+                        obj.heroStar = heroStar;
                     }
                     break;
                 }
                 case 7:
                 {
                     if(obj == null) {ProtoReader.NoteObject(obj = new global::Y4.ActivityHeroStarItem(), source);}
-                    string val6 = source.ReadString();
-                    if (val6 != null)
+                    string needNum = source.ReadString();
+                    if (needNum != null)
                     {
-                        obj.needNum = val6;
+                        obj.needNum = needNum;
                     }
                     break;
                 }
@@ -910,41 +910,41 @@ public sealed partial class Y4Serializer : TypeModel
         {
             ThrowUnexpectedSubtype(typeof(Y4.ActivityLevelItem), obj.GetType());
         }
-        int val = obj.id;
-        if (val != 0)
+        int id = obj.id;
+        if (id != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(val, dest);
+            ProtoWriter.WriteInt32(id, dest);
         }
-        string val2 = obj.pid;
-        if (val2 != null && val2 != "")
+        string pid = obj.pid;
+        if (pid != null && pid != "")
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            ProtoWriter.WriteString(val2, dest);
+            ProtoWriter.WriteString(pid, dest);
         }
-        string val3 = obj.activityTypeId;
-        if (val3 != null && val3 != "")
+        string activityTypeId = obj.activityTypeId;
+        if (activityTypeId != null && activityTypeId != "")
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-            ProtoWriter.WriteString(val3, dest);
+            ProtoWriter.WriteString(activityTypeId, dest);
         }
-        string val4 = obj.name;
-        if (val4 != null && val4 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-            ProtoWriter.WriteString(val4, dest);
+            ProtoWriter.WriteString(name, dest);
         }
-        string val5 = obj.indexOrder;
-        if (val5 != null && val5 != "")
+        string indexOrder = obj.indexOrder;
+        if (indexOrder != null && indexOrder != "")
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-            ProtoWriter.WriteString(val5, dest);
+            ProtoWriter.WriteString(indexOrder, dest);
         }
-        string val6 = obj.playerLevel;
-        if (val6 != null && val6 != "")
+        string playerLevel = obj.playerLevel;
+        if (playerLevel != null && playerLevel != "")
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            ProtoWriter.WriteString(val6, dest);
+            ProtoWriter.WriteString(playerLevel, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
