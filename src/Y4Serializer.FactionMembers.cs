@@ -29,12 +29,12 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember2, source);
 					@object = instFactionMember2;
 				}
-				string text = source.ReadString();
+				string pid = source.ReadString();
 				// A null string leaves the current value alone, so a member passed in keeps its
-				// old text instead of being cleared.
-				if (text != null)
+				// old pid instead of being cleared.
+				if (pid != null)
 				{
-					@object.pid = text;
+					@object.pid = pid;
 				}
 			}
 			else if (num == 3)
@@ -45,10 +45,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember3, source);
 					@object = instFactionMember3;
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string userId = source.ReadString();
+				if (userId != null)
 				{
-					@object.userId = text2;
+					@object.userId = userId;
 				}
 			}
 			else if (num == 4)
@@ -59,10 +59,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember4, source);
 					@object = instFactionMember4;
 				}
-				string text3 = source.ReadString();
-				if (text3 != null)
+				string factionId = source.ReadString();
+				if (factionId != null)
 				{
-					@object.factionId = text3;
+					@object.factionId = factionId;
 				}
 			}
 			else if (num == 5)
@@ -73,10 +73,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember5, source);
 					@object = instFactionMember5;
 				}
-				string text4 = source.ReadString();
-				if (text4 != null)
+				string dutyType = source.ReadString();
+				if (dutyType != null)
 				{
-					@object.dutyType = text4;
+					@object.dutyType = dutyType;
 				}
 			}
 			else if (num == 6)
@@ -87,10 +87,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember6, source);
 					@object = instFactionMember6;
 				}
-				string text5 = source.ReadString();
-				if (text5 != null)
+				string totalContributeValue = source.ReadString();
+				if (totalContributeValue != null)
 				{
-					@object.totalContributeValue = text5;
+					@object.totalContributeValue = totalContributeValue;
 				}
 			}
 			else if (num == 7)
@@ -101,10 +101,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember7, source);
 					@object = instFactionMember7;
 				}
-				string text6 = source.ReadString();
-				if (text6 != null)
+				string lastInTime = source.ReadString();
+				if (lastInTime != null)
 				{
-					@object.lastInTime = text6;
+					@object.lastInTime = lastInTime;
 				}
 			}
 			else if (num == 8)
@@ -115,10 +115,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember8, source);
 					@object = instFactionMember8;
 				}
-				string text7 = source.ReadString();
-				if (text7 != null)
+				string playerName = source.ReadString();
+				if (playerName != null)
 				{
-					@object.playerName = text7;
+					@object.playerName = playerName;
 				}
 			}
 			else if (num == 9)
@@ -129,10 +129,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember9, source);
 					@object = instFactionMember9;
 				}
-				string text8 = source.ReadString();
-				if (text8 != null)
+				string playerLevel = source.ReadString();
+				if (playerLevel != null)
 				{
-					@object.playerLevel = text8;
+					@object.playerLevel = playerLevel;
 				}
 			}
 			else if (num == 10)
@@ -143,10 +143,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember10, source);
 					@object = instFactionMember10;
 				}
-				string text9 = source.ReadString();
-				if (text9 != null)
+				string playerVIP = source.ReadString();
+				if (playerVIP != null)
 				{
-					@object.playerVIP = text9;
+					@object.playerVIP = playerVIP;
 				}
 			}
 			else if (num == 11)
@@ -157,10 +157,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionMember11, source);
 					@object = instFactionMember11;
 				}
-				string text10 = source.ReadString();
-				if (text10 != null)
+				string playerHeadPhoto = source.ReadString();
+				if (playerHeadPhoto != null)
 				{
-					@object.playerHeadPhoto = text10;
+					@object.playerHeadPhoto = playerHeadPhoto;
 				}
 			}
 			else
@@ -291,10 +291,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest2, source);
 					@object = instFactionRequest2;
 				}
-				string text = source.ReadString();
-				if (text != null)
+				string pid = source.ReadString();
+				if (pid != null)
 				{
-					@object.pid = text;
+					@object.pid = pid;
 				}
 			}
 			else if (num == 3)
@@ -305,10 +305,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest3, source);
 					@object = instFactionRequest3;
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string userId = source.ReadString();
+				if (userId != null)
 				{
-					@object.userId = text2;
+					@object.userId = userId;
 				}
 			}
 			else if (num == 4)
@@ -319,10 +319,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest4, source);
 					@object = instFactionRequest4;
 				}
-				string text3 = source.ReadString();
-				if (text3 != null)
+				string factionId = source.ReadString();
+				if (factionId != null)
 				{
-					@object.factionId = text3;
+					@object.factionId = factionId;
 				}
 			}
 			else if (num == 5)
@@ -333,10 +333,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest5, source);
 					@object = instFactionRequest5;
 				}
-				string text4 = source.ReadString();
-				if (text4 != null)
+				string state = source.ReadString();
+				if (state != null)
 				{
-					@object.state = text4;
+					@object.state = state;
 				}
 			}
 			else if (num == 7)
@@ -347,10 +347,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest6, source);
 					@object = instFactionRequest6;
 				}
-				string text5 = source.ReadString();
-				if (text5 != null)
+				string doTime = source.ReadString();
+				if (doTime != null)
 				{
-					@object.doTime = text5;
+					@object.doTime = doTime;
 				}
 			}
 			else if (num == 8)
@@ -361,10 +361,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest7, source);
 					@object = instFactionRequest7;
 				}
-				string text6 = source.ReadString();
-				if (text6 != null)
+				string playerName = source.ReadString();
+				if (playerName != null)
 				{
-					@object.playerName = text6;
+					@object.playerName = playerName;
 				}
 			}
 			else if (num == 9)
@@ -375,10 +375,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest8, source);
 					@object = instFactionRequest8;
 				}
-				string text7 = source.ReadString();
-				if (text7 != null)
+				string playerLevel = source.ReadString();
+				if (playerLevel != null)
 				{
-					@object.playerLevel = text7;
+					@object.playerLevel = playerLevel;
 				}
 			}
 			else if (num == 10)
@@ -389,10 +389,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest9, source);
 					@object = instFactionRequest9;
 				}
-				string text8 = source.ReadString();
-				if (text8 != null)
+				string playerVIP = source.ReadString();
+				if (playerVIP != null)
 				{
-					@object.playerVIP = text8;
+					@object.playerVIP = playerVIP;
 				}
 			}
 			else if (num == 11)
@@ -403,10 +403,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionRequest10, source);
 					@object = instFactionRequest10;
 				}
-				string text9 = source.ReadString();
-				if (text9 != null)
+				string rank = source.ReadString();
+				if (rank != null)
 				{
-					@object.rank = text9;
+					@object.rank = rank;
 				}
 			}
 			else
@@ -502,10 +502,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShield2, source);
 					@object = instFactionShield2;
 				}
-				string text = source.ReadString();
-				if (text != null)
+				string pid = source.ReadString();
+				if (pid != null)
 				{
-					@object.pid = text;
+					@object.pid = pid;
 				}
 			}
 			else if (num == 3)
@@ -516,10 +516,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShield3, source);
 					@object = instFactionShield3;
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string factionId = source.ReadString();
+				if (factionId != null)
 				{
-					@object.factionId = text2;
+					@object.factionId = factionId;
 				}
 			}
 			else if (num == 4)
@@ -530,10 +530,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShield4, source);
 					@object = instFactionShield4;
 				}
-				string text3 = source.ReadString();
-				if (text3 != null)
+				string state = source.ReadString();
+				if (state != null)
 				{
-					@object.state = text3;
+					@object.state = state;
 				}
 			}
 			else if (num == 5)
@@ -544,10 +544,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShield5, source);
 					@object = instFactionShield5;
 				}
-				string text4 = source.ReadString();
-				if (text4 != null)
+				string level = source.ReadString();
+				if (level != null)
 				{
-					@object.level = text4;
+					@object.level = level;
 				}
 			}
 			else if (num == 6)
@@ -558,10 +558,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShield6, source);
 					@object = instFactionShield6;
 				}
-				string text5 = source.ReadString();
-				if (text5 != null)
+				string exp = source.ReadString();
+				if (exp != null)
 				{
-					@object.exp = text5;
+					@object.exp = exp;
 				}
 			}
 			else
@@ -658,10 +658,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShieldTask2, source);
 					@object = instFactionShieldTask2;
 				}
-				string text = source.ReadString();
-				if (text != null)
+				string pid = source.ReadString();
+				if (pid != null)
 				{
-					@object.pid = text;
+					@object.pid = pid;
 				}
 			}
 			else if (num == 3)
@@ -672,10 +672,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShieldTask3, source);
 					@object = instFactionShieldTask3;
 				}
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string userId = source.ReadString();
+				if (userId != null)
 				{
-					@object.userId = text2;
+					@object.userId = userId;
 				}
 			}
 			else if (num == 4)
@@ -686,10 +686,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShieldTask4, source);
 					@object = instFactionShieldTask4;
 				}
-				string text3 = source.ReadString();
-				if (text3 != null)
+				string shieldTaskId = source.ReadString();
+				if (shieldTaskId != null)
 				{
-					@object.shieldTaskId = text3;
+					@object.shieldTaskId = shieldTaskId;
 				}
 			}
 			else if (num == 5)
@@ -700,10 +700,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShieldTask5, source);
 					@object = instFactionShieldTask5;
 				}
-				string text4 = source.ReadString();
-				if (text4 != null)
+				string finishNum = source.ReadString();
+				if (finishNum != null)
 				{
-					@object.finishNum = text4;
+					@object.finishNum = finishNum;
 				}
 			}
 			else if (num == 6)
@@ -714,10 +714,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoReader.NoteObject(instFactionShieldTask6, source);
 					@object = instFactionShieldTask6;
 				}
-				string text5 = source.ReadString();
-				if (text5 != null)
+				string state = source.ReadString();
+				if (state != null)
 				{
-					@object.state = text5;
+					@object.state = state;
 				}
 			}
 			else

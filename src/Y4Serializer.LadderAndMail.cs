@@ -216,40 +216,40 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstLadderRecord), instance.GetType());
         }
-        int num = instance.id;
+        int id = instance.id;
         // A zero id is not written at all. On read, id then keeps whatever the constructor or the
         // merged instance holds, which may not be 0.
-        if (num != 0)
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
+        string pid = instance.pid;
         // Null and empty strings are both skipped, so the reader cannot tell them apart. Both come
-        // back as the field's default value. For example, pid = "ab" is written as 0x12 0x02 0x61
+        // back as the field's default pid. For example, pid = "ab" is written as 0x12 0x02 0x61
         // 0x62, and pid = "" writes nothing.
-        if (value != null && value != "")
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.ladderRankId;
-        if (value2 != null && value2 != "")
+        string ladderRankId = instance.ladderRankId;
+        if (ladderRankId != null && ladderRankId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(ladderRankId, dest);
         }
-        string value3 = instance.userId;
-        if (value3 != null && value3 != "")
+        string userId = instance.userId;
+        if (userId != null && userId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userId, dest);
         }
-        string value4 = instance.name;
-        if (value4 != null && value4 != "")
+        string name = instance.name;
+        if (name != null && name != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
         // Unknown fields captured by Read are written after all known fields. Protobuf readers
         // accept fields in any order, so this placement does not affect decoding.
@@ -359,29 +359,29 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
         }
         // Default values are omitted: 0 for id, and null or "" for strings. This is the protobuf
         // convention that keeps saved records compact.
-        int num = instance.id;
-        if (num != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
-        if (value != null && value != "")
+        string pid = instance.pid;
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.userId;
-        if (value2 != null && value2 != "")
+        string userId = instance.userId;
+        if (userId != null && userId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userId, dest);
         }
-        string value3 = instance.itemId;
-        if (value3 != null && value3 != "")
+        string itemId = instance.itemId;
+        if (itemId != null && itemId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(itemId, dest);
         }
         // Extension data goes last, so unknown fields read earlier survive this write.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -473,35 +473,35 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstLoginReward), instance.GetType());
         }
         // A zero id writes nothing, the same as every other type in this file.
-        int num = instance.id;
-        if (num != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
-        if (value != null && value != "")
+        string pid = instance.pid;
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.userId;
-        if (value2 != null && value2 != "")
+        string userId = instance.userId;
+        if (userId != null && userId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userId, dest);
         }
-        string value3 = instance.loginMonth;
-        if (value3 != null && value3 != "")
+        string loginMonth = instance.loginMonth;
+        if (loginMonth != null && loginMonth != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(loginMonth, dest);
         }
-        string value4 = instance.loginDay;
-        if (value4 != null && value4 != "")
+        string loginDay = instance.loginDay;
+        if (loginDay != null && loginDay != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(loginDay, dest);
         }
         // Re-emits unknown fields kept from an earlier Read.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -604,47 +604,47 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstMagicBook), instance.GetType());
         }
         // Zero id is omitted, as with all fields at their default.
-        int num = instance.id;
-        if (num != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
-        if (value != null && value != "")
+        string pid = instance.pid;
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.userId;
-        if (value2 != null && value2 != "")
+        string userId = instance.userId;
+        if (userId != null && userId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(userId, dest);
         }
-        string value3 = instance.roundId;
-        if (value3 != null && value3 != "")
+        string roundId = instance.roundId;
+        if (roundId != null && roundId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(roundId, dest);
         }
-        string value4 = instance.gettedRewardId;
-        if (value4 != null && value4 != "")
+        string gettedRewardId = instance.gettedRewardId;
+        if (gettedRewardId != null && gettedRewardId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(gettedRewardId, dest);
         }
-        string value5 = instance.nowGettedGoldNum;
-        if (value5 != null && value5 != "")
+        string nowGettedGoldNum = instance.nowGettedGoldNum;
+        if (nowGettedGoldNum != null && nowGettedGoldNum != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(nowGettedGoldNum, dest);
         }
-        string value6 = instance.doTime;
-        if (value6 != null && value6 != "")
+        string doTime = instance.doTime;
+        if (doTime != null && doTime != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value6, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(doTime, dest);
         }
         // Unknown fields from an earlier read are written after the known ones.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -772,49 +772,49 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstMail), instance.GetType());
         }
         // Zero id is skipped.
-        int num = instance.id;
-        if (num != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
-        if (value != null && value != "")
+        string pid = instance.pid;
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.title;
-        if (value2 != null && value2 != "")
+        string title = instance.title;
+        if (title != null && title != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(title, dest);
         }
         // content can be long. Its length is written as a varint prefix before the UTF-8 bytes, so
         // no size limit applies beyond what the reader allows.
-        string value3 = instance.content;
-        if (value3 != null && value3 != "")
+        string content = instance.content;
+        if (content != null && content != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(content, dest);
         }
-        string value4 = instance.author;
-        if (value4 != null && value4 != "")
+        string author = instance.author;
+        if (author != null && author != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(author, dest);
         }
-        string value5 = instance.doTime;
-        if (value5 != null && value5 != "")
+        string doTime = instance.doTime;
+        if (doTime != null && doTime != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(doTime, dest);
         }
-        string value6 = instance.mailType;
-        if (value6 != null && value6 != "")
+        string mailType = instance.mailType;
+        if (mailType != null && mailType != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value6, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(mailType, dest);
         }
         // Preserves unknown fields for forward compatibility.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
@@ -942,41 +942,41 @@ public sealed partial class Y4Serializer : global::ProtoBuf.Meta.TypeModel
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Y4.InstMailReward), instance.GetType());
         }
         // Zero id is omitted.
-        int num = instance.id;
-        if (num != 0)
+        int id = instance.id;
+        if (id != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         }
-        string value = instance.pid;
-        if (value != null && value != "")
+        string pid = instance.pid;
+        if (pid != null && pid != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(pid, dest);
         }
-        string value2 = instance.mailId;
-        if (value2 != null && value2 != "")
+        string mailId = instance.mailId;
+        if (mailId != null && mailId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(mailId, dest);
         }
-        string value3 = instance.conditionTypeId;
-        if (value3 != null && value3 != "")
+        string conditionTypeId = instance.conditionTypeId;
+        if (conditionTypeId != null && conditionTypeId != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(conditionTypeId, dest);
         }
-        string value4 = instance.conditionObj;
-        if (value4 != null && value4 != "")
+        string conditionObj = instance.conditionObj;
+        if (conditionObj != null && conditionObj != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(conditionObj, dest);
         }
-        string value5 = instance.conditionValue;
-        if (value5 != null && value5 != "")
+        string conditionValue = instance.conditionValue;
+        if (conditionValue != null && conditionValue != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value5, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(conditionValue, dest);
         }
         // Unknown fields are written back out last.
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);

@@ -37,8 +37,8 @@ public sealed partial class Y4Serializer : TypeModel
             {
               // Field 1 is read as a 32-bit integer, matching the Variant wire type and the
               // WriteInt32 call used for id on the team side.
-              int num2 = reader.ReadInt32();
-              value.id = num2;
+              int id = reader.ReadInt32();
+              value.id = id;
             }
             break;
           case 2:
@@ -151,178 +151,178 @@ public sealed partial class Y4Serializer : TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof (global::Y4.InstPlayerTeam), value.GetType());
       // An id of zero is not written, so reading the record back gives the default of zero either
       // way.
-      int num1 = value.id;
-      if (num1 != 0)
+      int id = value.id;
+      if (id != 0)
       {
         // The Variant wire type carries the integer id; each string field below uses the String
         // wire type, which is length-prefixed.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteInt32(num1, writer);
+        ProtoWriter.WriteInt32(id, writer);
       }
-      string str1 = value.pid;
+      string pid = value.pid;
       // Null and empty strings are both left out of the output; a reader therefore cannot tell an
       // empty string from an unset member, and Read never sets such a member, keeping its previous
       // value.
-      if (str1 != null && !(str1 == ""))
+      if (pid != null && !(pid == ""))
       {
         // Field 2 is pid on the wire; the numbers written here must stay equal to the case labels
         // in the matching Read method.
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        ProtoWriter.WriteString(str1, writer);
+        ProtoWriter.WriteString(pid, writer);
       }
-      string str2 = value.userId;
-      if (str2 != null && !(str2 == ""))
+      string userId = value.userId;
+      if (userId != null && !(userId == ""))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        ProtoWriter.WriteString(str2, writer);
+        ProtoWriter.WriteString(userId, writer);
       }
-      string str3 = value.name;
-      if (str3 != null && !(str3 == ""))
+      string name = value.name;
+      if (name != null && !(name == ""))
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-        ProtoWriter.WriteString(str3, writer);
+        ProtoWriter.WriteString(name, writer);
       }
-      string str4 = value.headPhotoId;
-      if (str4 != null && !(str4 == ""))
+      string headPhotoId = value.headPhotoId;
+      if (headPhotoId != null && !(headPhotoId == ""))
       {
         ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-        ProtoWriter.WriteString(str4, writer);
+        ProtoWriter.WriteString(headPhotoId, writer);
       }
-      string str5 = value.gold;
-      if (str5 != null && !(str5 == ""))
+      string gold = value.gold;
+      if (gold != null && !(gold == ""))
       {
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-        ProtoWriter.WriteString(str5, writer);
+        ProtoWriter.WriteString(gold, writer);
       }
-      string str6 = value.coin;
-      if (str6 != null && !(str6 == ""))
+      string coin = value.coin;
+      if (coin != null && !(coin == ""))
       {
         ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-        ProtoWriter.WriteString(str6, writer);
+        ProtoWriter.WriteString(coin, writer);
       }
-      string str7 = value.exp;
-      if (str7 != null && !(str7 == ""))
+      string exp = value.exp;
+      if (exp != null && !(exp == ""))
       {
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-        ProtoWriter.WriteString(str7, writer);
+        ProtoWriter.WriteString(exp, writer);
       }
-      string str8 = value.level;
-      if (str8 != null && !(str8 == ""))
+      string level = value.level;
+      if (level != null && !(level == ""))
       {
         ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-        ProtoWriter.WriteString(str8, writer);
+        ProtoWriter.WriteString(level, writer);
       }
-      string str9 = value.lastFinishCheckPointId;
-      if (str9 != null && !(str9 == ""))
+      string lastFinishCheckPointId = value.lastFinishCheckPointId;
+      if (lastFinishCheckPointId != null && !(lastFinishCheckPointId == ""))
       {
         ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-        ProtoWriter.WriteString(str9, writer);
+        ProtoWriter.WriteString(lastFinishCheckPointId, writer);
       }
-      string str10 = value.teamFighting;
-      if (str10 != null && !(str10 == ""))
+      string teamFighting = value.teamFighting;
+      if (teamFighting != null && !(teamFighting == ""))
       {
         ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-        ProtoWriter.WriteString(str10, writer);
+        ProtoWriter.WriteString(teamFighting, writer);
       }
-      string str11 = value.maxExp;
-      if (str11 != null && !(str11 == ""))
+      string maxExp = value.maxExp;
+      if (maxExp != null && !(maxExp == ""))
       {
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-        ProtoWriter.WriteString(str11, writer);
+        ProtoWriter.WriteString(maxExp, writer);
       }
-      string str12 = value.physical;
-      if (str12 != null && !(str12 == ""))
+      string physical = value.physical;
+      if (physical != null && !(physical == ""))
       {
         ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-        ProtoWriter.WriteString(str12, writer);
+        ProtoWriter.WriteString(physical, writer);
       }
-      string str13 = value.skillPoint;
-      if (str13 != null && !(str13 == ""))
+      string skillPoint = value.skillPoint;
+      if (skillPoint != null && !(skillPoint == ""))
       {
         ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
-        ProtoWriter.WriteString(str13, writer);
+        ProtoWriter.WriteString(skillPoint, writer);
       }
-      string str14 = value.lastFinishEliteCheckPointId;
-      if (str14 != null && !(str14 == ""))
+      string lastFinishEliteCheckPointId = value.lastFinishEliteCheckPointId;
+      if (lastFinishEliteCheckPointId != null && !(lastFinishEliteCheckPointId == ""))
       {
         ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
-        ProtoWriter.WriteString(str14, writer);
+        ProtoWriter.WriteString(lastFinishEliteCheckPointId, writer);
       }
-      string str15 = value.lastFinishCheckPointIdOrder;
-      if (str15 != null && !(str15 == ""))
+      string lastFinishCheckPointIdOrder = value.lastFinishCheckPointIdOrder;
+      if (lastFinishCheckPointIdOrder != null && !(lastFinishCheckPointIdOrder == ""))
       {
         ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
         // Field 16 is the order value for member 10, lastFinishCheckPointId; it is a separate
         // field written on its own, not combined with field 10.
-        ProtoWriter.WriteString(str15, writer);
+        ProtoWriter.WriteString(lastFinishCheckPointIdOrder, writer);
       }
-      string str16 = value.lastFinishEliteCheckPointIdOrder;
-      if (str16 != null && !(str16 == ""))
+      string lastFinishEliteCheckPointIdOrder = value.lastFinishEliteCheckPointIdOrder;
+      if (lastFinishEliteCheckPointIdOrder != null && !(lastFinishEliteCheckPointIdOrder == ""))
       {
         ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
-        ProtoWriter.WriteString(str16, writer);
+        ProtoWriter.WriteString(lastFinishEliteCheckPointIdOrder, writer);
       }
-      string str17 = value.pvpMedal;
-      if (str17 != null && !(str17 == ""))
+      string pvpMedal = value.pvpMedal;
+      if (pvpMedal != null && !(pvpMedal == ""))
       {
         ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
-        ProtoWriter.WriteString(str17, writer);
+        ProtoWriter.WriteString(pvpMedal, writer);
       }
-      string str18 = value.hufu;
-      if (str18 != null && !(str18 == ""))
+      string hufu = value.hufu;
+      if (hufu != null && !(hufu == ""))
       {
         ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-        ProtoWriter.WriteString(str18, writer);
+        ProtoWriter.WriteString(hufu, writer);
       }
-      string str19 = value.vipId;
-      if (str19 != null && !(str19 == ""))
+      string vipId = value.vipId;
+      if (vipId != null && !(vipId == ""))
       {
         ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-        ProtoWriter.WriteString(str19, writer);
+        ProtoWriter.WriteString(vipId, writer);
       }
-      string str20 = value.vipScore;
-      if (str20 != null && !(str20 == ""))
+      string vipScore = value.vipScore;
+      if (vipScore != null && !(vipScore == ""))
       {
         ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-        ProtoWriter.WriteString(str20, writer);
+        ProtoWriter.WriteString(vipScore, writer);
       }
-      string str21 = value.lastFinishHeroCheckPointId;
-      if (str21 != null && !(str21 == ""))
+      string lastFinishHeroCheckPointId = value.lastFinishHeroCheckPointId;
+      if (lastFinishHeroCheckPointId != null && !(lastFinishHeroCheckPointId == ""))
       {
         ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
         // Field 22 is followed by its order value in field 23, in the same way fields 10 and 16
         // and fields 15 and 17 go together.
-        ProtoWriter.WriteString(str21, writer);
+        ProtoWriter.WriteString(lastFinishHeroCheckPointId, writer);
       }
-      string str22 = value.lastFinishHeroCheckPointIdOrder;
-      if (str22 != null && !(str22 == ""))
+      string lastFinishHeroCheckPointIdOrder = value.lastFinishHeroCheckPointIdOrder;
+      if (lastFinishHeroCheckPointIdOrder != null && !(lastFinishHeroCheckPointIdOrder == ""))
       {
         ProtoWriter.WriteFieldHeader(23, WireType.String, writer);
-        ProtoWriter.WriteString(str22, writer);
+        ProtoWriter.WriteString(lastFinishHeroCheckPointIdOrder, writer);
       }
-      string str23 = value.loginFlg;
-      if (str23 != null && !(str23 == ""))
+      string loginFlg = value.loginFlg;
+      if (loginFlg != null && !(loginFlg == ""))
       {
         ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
-        ProtoWriter.WriteString(str23, writer);
+        ProtoWriter.WriteString(loginFlg, writer);
       }
-      string str24 = value.magicPower;
-      if (str24 != null && !(str24 == ""))
+      string magicPower = value.magicPower;
+      if (magicPower != null && !(magicPower == ""))
       {
         ProtoWriter.WriteFieldHeader(25, WireType.String, writer);
-        ProtoWriter.WriteString(str24, writer);
+        ProtoWriter.WriteString(magicPower, writer);
       }
-      string str25 = value.firstLoginTime;
-      if (str25 != null && !(str25 == ""))
+      string firstLoginTime = value.firstLoginTime;
+      if (firstLoginTime != null && !(firstLoginTime == ""))
       {
         ProtoWriter.WriteFieldHeader(26, WireType.String, writer);
-        ProtoWriter.WriteString(str25, writer);
+        ProtoWriter.WriteString(firstLoginTime, writer);
       }
-      string str26 = value.playerIdentity;
-      if (str26 != null && !(str26 == ""))
+      string playerIdentity = value.playerIdentity;
+      if (playerIdentity != null && !(playerIdentity == ""))
       {
         ProtoWriter.WriteFieldHeader(27, WireType.String, writer);
-        ProtoWriter.WriteString(str26, writer);
+        ProtoWriter.WriteString(playerIdentity, writer);
       }
       // Unknown fields kept by Read are written back last, after all known fields, so a record
       // read from a newer peer passes through without losing data.
@@ -336,9 +336,9 @@ public sealed partial class Y4Serializer : TypeModel
     /// member.
     /// </summary>
     private static global::Y4.InstPlayerTeam Read(global::Y4.InstPlayerTeam value, ProtoReader reader)    {
-      int num1;
-      while ((num1 = reader.ReadFieldHeader()) > 0) {
-        switch (num1) {
+      int num;
+      while ((num = reader.ReadFieldHeader()) > 0) {
+        switch (num) {
           default:
             if (value == null)
             {
@@ -357,8 +357,8 @@ public sealed partial class Y4Serializer : TypeModel
             }
             {
               // Field 1 id is the only integer; every other field on this record is a string.
-              int num2 = reader.ReadInt32();
-              value.id = num2;
+              int id = reader.ReadInt32();
+              value.id = id;
             }
             break;
           case 2:
