@@ -947,11 +947,10 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             VELDERIX.InstPlayerThing read = Y4Serializer.Read(existing, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            VELDERIX.InstPlayerThing result = read;
                             // Only a non-null result is stored, so this field never clears an
                             // existing instPlayerThing.
-                            if (result != null)
-                                obj.instPlayerThing = result;
+                            if (read != null)
+                                obj.instPlayerThing = read;
                         }
                     }
                     else

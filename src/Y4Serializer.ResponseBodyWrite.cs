@@ -9,15 +9,14 @@ public sealed partial class Y4Serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Y4.ReponseBody @Y4_ReponseBody, global::ProtoBuf.ProtoWriter writer)
     {
-        var obj = @Y4_ReponseBody;
         // The check uses exact type equality, so any subclass of ReponseBody is rejected rather
         // than silently losing the subclass's extra members. This writer only knows the fields
         // declared on ReponseBody itself.
-        if (obj.GetType() != typeof(Y4.ReponseBody))
+        if (@Y4_ReponseBody.GetType() != typeof(Y4.ReponseBody))
         {
             // This throws, so control never reaches the field writes for a subtype. Nothing has
             // been written to the stream for this object at that point.
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.ReponseBody), obj.GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Y4.ReponseBody), @Y4_ReponseBody.GetType());
         }
 
         // flag is written as a plain int32 varint. A value of 5 costs two bytes: the tag 0x08,
